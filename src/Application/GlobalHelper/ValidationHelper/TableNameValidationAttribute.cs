@@ -1,0 +1,71 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+
+namespace Zalvirio.CDS.Application.GlobalHelper.ValidationHelper
+{
+    /// <summary>
+    /// Checks a table name, or every name in a List&lt;string&gt;, against an allowed list,
+    /// ignoring case.
+    /// </summary>
+    public class TableNameValidationAttribute : ValidationAttribute
+    {
+        private readonly List<string> _tableNameList;
+
+        public TableNameValidationAttribute()
+        {
+            _tableNameList = new List<string> { "sym", "ill", "syn", "tre", "aid", "wop", "top", "med", "fmu", "dru", "ana", "hel", "foo", "pre", "her", "lab", "chk", "ope", "fit", };
+        }
+
+        /// <summary>
+        /// The list given here replaces the default names entirely.
+        /// </summary>
+        public TableNameValidationAttribute(params string[] tableNameList)
+        {
+            _tableNameList = tableNameList.ToList();
+        }
+
+        public override bool IsValid(object value)
+        {
+            if (value == null)
+            {
+                return false;
+            }
+
+            // Only an exact List<string> takes this path; other collections are compared through
+            // ToString.
+            if (value.GetType() == typeof(List<string>))
+            {
+                List<string> m = ((List<string>)value);
+                var x = false;
+                // One unknown name fails the whole list.
+                foreach (var item in m)
+                {
+                    if (_tableNameList.Any(t => t.ToLower() == item.ToLower()))
+                    {
+                        x = true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+
+                // An empty list returns false, since no item set the flag.
+                return x;
+            }
+
+            if (_tableNameList.Any(t => t.ToLower() == value.ToString().ToLower()))
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public override string FormatErrorMessage(string name)
+        {
+            return string.Format($"{name} 必须为{_tableNameList.Count}张基础表中的{string.Join(",", _tableNameList.ToArray())}");
+        }
+    }
+}

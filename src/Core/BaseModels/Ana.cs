@@ -1,0 +1,102 @@
+/*
+ * Maps one Ana table row for SqlSugar under the Zalvirio_BaseData connection, with the same text
+ * and explanation columns as Aid but no Gender or age span. The constructor sets all text to empty
+ * strings and the numbers to zero before stamping the audit fields.
+ */
+using System;
+using System.ComponentModel.DataAnnotations;
+using SqlSugar;
+
+namespace Zalvirio.CDS.Core.BaseModels;
+
+	/// <summary>
+	/// The table name comes from SugarTable rather than the class name, and Tenant binds the entity
+	/// to the Zalvirio_BaseData configuration.
+	/// </summary>
+	[SugarTable("Ana")]
+	[Tenant("Zalvirio_BaseData")]
+	public class Ana
+	{
+		public Ana()
+		{
+			this.CName = System.Convert.ToString("");
+			this.EName = System.Convert.ToString("");
+			this.HCName = System.Convert.ToString("");
+			this.CExplain = System.Convert.ToString("");
+			this.EExplain = System.Convert.ToString("");
+			this.HCExplain = System.Convert.ToString("");
+			this.CPExplain = System.Convert.ToString("");
+			this.CExplainHtml = System.Convert.ToString("");
+			this.EExplainHtml = System.Convert.ToString("");
+			this.HCExplainHtml = System.Convert.ToString("");
+			this.CPExplainHtml = System.Convert.ToString("");
+			this.CXml = System.Convert.ToString("");
+			this.EXml = System.Convert.ToString("");
+			this.HCXml = System.Convert.ToString("");
+			this.CPXml = System.Convert.ToString("");
+			this.IsClassify = false;
+			// IsPregnancy is an int, not a bool, so it can hold more than two values; it starts at
+			// 0.
+			this.IsPregnancy = System.Convert.ToInt32("0");
+			this.AnaType = System.Convert.ToString("");
+			this.IconType = System.Convert.ToInt32("0");
+			// Audit times come from local DateTime.Now when the object is built, and both user
+			// fields default to 0.
+			this.CreatTime = System.DateTime.Now;
+			this.CreateUser = System.Convert.ToInt32("0");
+			this.UpdateTime = System.DateTime.Now;
+			this.UpdateUser = System.Convert.ToInt32("0");
+		}
+		
+		/// <summary>
+		/// The database assigns Id on insert because of IsIdentity.
+		/// </summary>
+		[SqlSugar.SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+		public int Id { get; set; }
+		
+		public string CName { get; set; }
+        
+		public string EName { get; set; }
+        
+		public string HCName { get; set; }
+        
+		public string CExplain { get; set; }
+        
+		public string EExplain { get; set; }
+        
+		public string HCExplain { get; set; }
+        
+		public string CPExplain { get; set; }
+        
+		public string CExplainHtml { get; set; }
+        
+		public string EExplainHtml { get; set; }
+        
+		public string HCExplainHtml { get; set; }
+        
+		public string CPExplainHtml { get; set; }
+        
+		public string CXml { get; set; }
+        
+		public string EXml { get; set; }
+        
+		public string HCXml { get; set; }
+        
+		public string CPXml { get; set; }
+        
+		public bool IsClassify { get; set; }
+        
+		public int IsPregnancy { get; set; }
+        
+		public string AnaType { get; set; }
+        
+		public int IconType { get; set; }
+        
+		public DateTime CreatTime { get; set; }
+        
+		public int CreateUser { get; set; }
+        
+		public DateTime UpdateTime { get; set; }
+        
+		public int UpdateUser { get; set; }
+	}
