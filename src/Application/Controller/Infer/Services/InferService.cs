@@ -9,7 +9,6 @@ using Zalvirio.CDS.Application.Controller.Infer.HelperModels;
 using Zalvirio.CDS.Application.Controller.Infer.Response;
 using Zalvirio.CDS.Core.BaseModels;
 using Zalvirio.CDS.Core.CdsModels;
-using Zalvirio.CDS.IService;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.Options;
@@ -25,7 +24,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
         private IMemoryCache _cache;
         private MemoryCacheEntryOptions _memoryCacheEntryOptions;
 
-        public InferService()
+        public InferService(IConfiguration configuration)
         {
             var configList = new List<ConnectionConfig>
             {
@@ -33,7 +32,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 {
                     ConnectionString=new SqlConnectionStringBuilder()
                     {
-                        DataSource = "203.0.113.10",
+                        DataSource = configuration["Database:DataSource"],
                         UserID ="sa",
                         Password="<password>",
                         InitialCatalog = "NewCDS",
@@ -54,7 +53,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 {
                     ConnectionString=new SqlConnectionStringBuilder()
                     {
-                        DataSource = "203.0.113.10",
+                        DataSource = configuration["Database:DataSource"],
                         UserID ="sa",
                         Password="<password>",
                         InitialCatalog = "Zalvirio_BaseData",
