@@ -45,11 +45,13 @@ public class JobTests
         var catalog = new Catalog()
             .Add("Ill", "Id,CName", [1, "感冒"])
             .Add("Sym", "Id,CName,SymType", [10, "发热", "A"], [11, "咳嗽", "y"], [12, "头痛", "A"], [13, "咽痛", "C"])
-            .Add("SymToIll", "IllId,SymId,OrValue,Percentage", [1, 10, 1, 20], [1, 11, 1, 90], [1, 12, 2, 80], [1, 13, 1, 50]);
+            .Add("SymToIll", "IllId,SymId,OrValue,Percentage", [1, 10, 1, 20], [1, 11, 1, 90], [1, 12, 2, 80], [1, 13, 1, 50])
+            .Add("Extended_InterpretationDetails", "TableName,TableId", ["sym", 12], ["ill", 10]);
 
         var symptoms = await catalog.Answer("GetSymList", new { TableName = "ill", TableId = 1 });
 
         Assert.Equal(new[] { 12, 10, 11, 13 }, Catalog.Ids(symptoms));
+        Assert.Equal(new[] { true, false, false, false }, symptoms.AsArray().Select(t => (bool)t["isEvidenced"]));
         Assert.Equal(2, (int)symptoms[0]["autoType"]);
     }
 
@@ -92,6 +94,7 @@ public class JobTests
             .Add("SymToIll", "IllId,SymId,OrValue,Percentage,Y", [1, 10, 1, 30, 1], [1, 11, 1, 40, 2], [2, 10, 1, 20, 1], [2, 12, 1, 50, 2])
             .Add("SymToSyn", "SynId,SymId,OrValue,Percentage,Y", [1, 11, 1, 60, 1])
             .Add("DangerIll", "Key_no", [2])
+            .Add("Extended_InterpretationDetails", "TableName,TableId", ["ill", 2])
             .Departments(1, 1, 0);
     }
 
@@ -103,6 +106,7 @@ public class JobTests
         Assert.Equal(new[] { 1, 2 }, Catalog.Ids(result["illResult"]["originalResult"]));
         Assert.Equal(70, (int)result["illResult"]["originalResult"][0]["percentage"]);
         Assert.Equal("感冒 [J00]", (string)result["illResult"]["originalResult"][0]["name"]);
+        Assert.Equal(new[] { false, true }, result["illResult"]["originalResult"].AsArray().Select(t => (bool)t["isEvidenced"]));
         Assert.Equal(new[] { 1 }, Catalog.Ids(result["synResult"]["originalResult"]));
         Assert.Equal(new[] { 2 }, Catalog.Ids(result["dangerResult"]));
         Assert.Equal(new[] { 11 }, Catalog.Ids(result["checkSymList"]));
