@@ -61,16 +61,19 @@ public class SearchRuleTests
     }
 
     [Fact]
-    public async Task FitSearchTypesItemsByClassification()
+    public async Task FitAndFoodSearchesTypeTheirItems()
     {
         var catalog = new Catalog()
             .Add("Fit", "Id,CName", [1, "散步"], [2, "散步后"], [3, "散步前后"])
+            .Add("Foo", "Id,CName", [1, "散步茶"])
             .Add("Table_Classification", "TableName,TableId,ClassificationName", ["fit", 1, "运动指导"], ["fit", 2, "日常建议"]);
 
-        var words = await catalog.Answer("GetWord", Word("fit", "散步"));
+        var fits = await catalog.Answer("GetWord", Word("fit", "散步"));
+        var foods = await catalog.Answer("GetWord", Word("foo", "散步"));
 
         // Unclassified items keep the 0 the search row gave them; GetRelation makes them 1.
-        Assert.Equal(new[] { 2, 3, 0 }, words.AsArray().Select(t => (int)t["fitType"]));
+        Assert.Equal(new[] { 2, 3, 0 }, fits.AsArray().Select(t => (int)t["fitType"]));
+        Assert.Equal(1, (int)foods[0]["fooType"]);
     }
 
     [Fact]
