@@ -52,7 +52,6 @@ CREATE TABLE SymToIll (
     SymId int NOT NULL,
     OrValue int NOT NULL DEFAULT 1,
     Percentage int NOT NULL DEFAULT 0,
-    X int NOT NULL DEFAULT 0,
     Y int NOT NULL DEFAULT 0
 );
 CREATE TABLE SymToSyn (
@@ -61,7 +60,6 @@ CREATE TABLE SymToSyn (
     SymId int NOT NULL,
     OrValue int NOT NULL DEFAULT 1,
     Percentage int NOT NULL DEFAULT 0,
-    X int NOT NULL DEFAULT 0,
     Y int NOT NULL DEFAULT 0
 );
 
