@@ -132,11 +132,11 @@ public class InferenceRuleTests
     [InlineData(2, true, "30岁", 2)]
     [InlineData(1, false, "14岁", 4)]
     [InlineData(2, false, "14岁", 5)]
-    [InlineData(1, false, "10岁", 6)]
+    [InlineData(1, false, "10岁", 4)]
     public async Task ShieldSynUsesTheFlagOfSexPregnancyAndAge(int sex, bool isPregnant, string age, int shielded)
     {
         // Syndrome n is shielded under flag "n", 6 under "": under 4200 units the patient counts as
-        // Sex 3, which has no flag.
+        // Sex 3 elsewhere, but the flag still follows the patient's sex.
         var catalog = Symptoms()
             .Add("Syn", "Id,CName", [1, "证1"], [2, "证2"], [3, "证3"], [4, "证4"], [5, "证5"], [6, "证6"])
             .Add("SymToSyn", "SynId,SymId,Percentage", [1, 10, 50], [2, 10, 50], [3, 10, 50], [4, 10, 50], [5, 10, 50], [6, 10, 50])

@@ -592,7 +592,8 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
             }
 
             // Patients under 4200 units are treated as Sex 3 from here on, which changes
-            // FilterDep, ScreenIll and the sexFlag chosen below.
+            // FilterDep and ScreenIll; the sexFlag chosen below keeps the patient's own sex.
+            var sex = analyzeProModels.Sex;
             if (totalAgeValue < 4200)
             {
                 analyzeProModels.Sex = 3;
@@ -642,11 +643,11 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
             }
             else
             {
-                if (analyzeProModels.Sex == 1)
+                if (sex == 1)
                 {
                     sexFlag = "4";
                 }
-                if (analyzeProModels.Sex == 2)
+                if (sex == 2)
                 {
                     sexFlag = "5";
                 }
