@@ -970,10 +970,10 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 List<Com_RecordGridWop> wopList = new List<Com_RecordGridWop>();
                 if (isTopOrWop == 1)
                 {
-                    // && binds tighter than ||, so IsSynonyms filters only the AllPY match, not
-                    // the name or abbreviation match.
-                    topList = _db.Queryable<Top, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "top").Where((o, s) => s.TblCName.Contains(queryStr) ||
-                s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr) && s.IsSynonyms == isSynonym).Select((o, s) => new Com_RecordGridTop()
+                    // Without synonyms, only rows marked IsSynonyms false match, by name,
+                    // abbreviation or full pinyin alike.
+                    topList = _db.Queryable<Top, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "top").Where((o, s) => (s.TblCName.Contains(queryStr) ||
+                s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr)) && (isSynonym || s.IsSynonyms == isSynonym)).Select((o, s) => new Com_RecordGridTop()
                 {
                     Id = o.Id,
                     Name = s.TblCName,
@@ -982,8 +982,8 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 }
                 else if (isTopOrWop == 2)
                 {
-                    wopList = _db.Queryable<Wop, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "wop").Where((o, s) => s.TblCName.Contains(queryStr) ||
-                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr) && s.IsSynonyms == isSynonym).Select((o, s) => new Com_RecordGridWop()
+                    wopList = _db.Queryable<Wop, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "wop").Where((o, s) => (s.TblCName.Contains(queryStr) ||
+                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr)) && (isSynonym || s.IsSynonyms == isSynonym)).Select((o, s) => new Com_RecordGridWop()
                          {
                              Id = o.Id,
                              Name = s.TblCName,
@@ -992,16 +992,16 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 }
                 else
                 {
-                    wopList = _db.Queryable<Wop, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "wop").Where((o, s) => s.TblCName.Contains(queryStr) ||
-                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr) && s.IsSynonyms == isSynonym).Select((o, s) => new Com_RecordGridWop()
+                    wopList = _db.Queryable<Wop, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "wop").Where((o, s) => (s.TblCName.Contains(queryStr) ||
+                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr)) && (isSynonym || s.IsSynonyms == isSynonym)).Select((o, s) => new Com_RecordGridWop()
                          {
                              Id = o.Id,
                              Name = s.TblCName,
                              TableName = "wop",
                          }).ToList();
 
-                    topList = _db.Queryable<Top, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "top").Where((o, s) => s.TblCName.Contains(queryStr) ||
-                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr) && s.IsSynonyms == isSynonym).Select((o, s) => new Com_RecordGridTop()
+                    topList = _db.Queryable<Top, Synonyms>((o, s) => o.Id == s.TblId && s.TblName.ToLower() == "top").Where((o, s) => (s.TblCName.Contains(queryStr) ||
+                         s.AbbrPY.Contains(queryStr) || s.AllPY.Contains(queryStr)) && (isSynonym || s.IsSynonyms == isSynonym)).Select((o, s) => new Com_RecordGridTop()
                          {
                              Id = o.Id,
                              Name = s.TblCName,
