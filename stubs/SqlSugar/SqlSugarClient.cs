@@ -96,15 +96,4 @@ namespace SqlSugar
             return Convert.ToString(command.ExecuteScalar());
         }
     }
-
-    /// <summary>
-    /// SQL functions that the callers also run in memory.
-    /// </summary>
-    public static class SqlFunc
-    {
-        public static int Length(object value)
-        {
-            return value == null ? 0 : value.ToString().Length;
-        }
-    }
 }

@@ -1182,7 +1182,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
             // Duplicates are removed before trimming, so up to returnCount distinct names come
             // back, shortest first.
-            returnList = returnList.Distinct(new ResultCompare()).OrderBy(x => SqlFunc.Length(x.Name)).Take(returnCount).ToList();
+            returnList = returnList.Distinct(new ResultCompare()).OrderBy(x => x.Name?.Length).Take(returnCount).ToList();
 
             foreach (var item in returnList)
             {
