@@ -52,5 +52,6 @@ public class ValidationTests
         Assert.True(new TimeValidationAttribute().IsValid("9999-12-31"));
         Assert.False(new TimeValidationAttribute(false).IsValid("1700-01-01"));
         Assert.True(new TimeValidationAttribute(false).IsValid("1753-01-01"));
+        Assert.False(new TimeValidationAttribute().IsValid("abc"));
     }
 }

@@ -32,22 +32,21 @@ public class TimeValidationAttribute : ValidationAttribute
 
     public override bool IsValid(object value)
     {
-        if (value == null)
+        if (value == null || !DateTime.TryParse(value.ToString(), out var time))
         {
             return false;
         }
 
         if (_max)
         {
-            // An unparsable string makes DateTime.Parse throw rather than return false.
-            if (DateTime.Parse(value.ToString()) > SqlDateTime.MaxValue.Value)
+            if (time > SqlDateTime.MaxValue.Value)
             {
                 return false;
             }
         }
         else
         {
-            if (DateTime.Parse(value.ToString()) < SqlDateTime.MinValue.Value)
+            if (time < SqlDateTime.MinValue.Value)
             {
                 return false;
             }
