@@ -17,10 +17,11 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Chinese_Studio()
         {
             // Only three text fields are defaulted to "". Decoction and Taboo stay null, and
-            // CreateTime is not stamped here, so it stays DateTime.MinValue until assigned.
+            // CreateTime is stamped with the system time.
             this.Frequency = Convert.ToString("");
             this.TotalQuantity = Convert.ToString("");
             this.Usage = Convert.ToString("");
+            this.CreateTime = DateTime.Now;
         }
 
         /// <summary>
