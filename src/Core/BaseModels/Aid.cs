@@ -19,36 +19,36 @@ namespace Zalvirio.CDS.Core.BaseModels;
 	{
 		public Aid()
 		{
-			this.CName = System.Convert.ToString("");
-			this.EName = System.Convert.ToString("");
-			this.HCName = System.Convert.ToString("");
-			this.CExplain = System.Convert.ToString("");
-			this.EExplain = System.Convert.ToString("");
-			this.HCExplain = System.Convert.ToString("");
-			this.CPExplain = System.Convert.ToString("");
-			this.CExplainHtml = System.Convert.ToString("");
-			this.EExplainHtml = System.Convert.ToString("");
-			this.HCExplainHtml = System.Convert.ToString("");
-			this.CPExplainHtml = System.Convert.ToString("");
-			this.CXml = System.Convert.ToString("");
-			this.EXml = System.Convert.ToString("");
-			this.HCXml = System.Convert.ToString("");
-			this.CPXml = System.Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
-			this.Gender = System.Convert.ToInt32("0");
-			this.IsPregnancy = System.Convert.ToInt32("0");
-			this.MinAge = System.Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
+			this.MinAge = 0;
 			// With MinAge 0 and MaxAge 72000, a new row covers that whole span; setting only
 			// MinAge to 18 leaves 18 to 72000.
-			this.MaxAge = System.Convert.ToInt32("72000");
-			this.AidType = System.Convert.ToString("");
-			this.IconType = System.Convert.ToInt32("0");
+			this.MaxAge = 72000;
+			this.AidType = "";
+			this.IconType = 0;
 			// CreatTime and UpdateTime both take local DateTime.Now at construction, and nothing
 			// in this class advances UpdateTime on a later edit.
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		/// <summary>

@@ -18,9 +18,9 @@ namespace Zalvirio.CDS.Core.BaseModels;
 			// Score starts at 0 until assigned.
 			this.Id = System.Guid.NewGuid();
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		[SqlSugar.SugarColumn(IsPrimaryKey = true)]

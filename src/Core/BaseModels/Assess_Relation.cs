@@ -18,9 +18,9 @@ namespace Zalvirio.CDS.Core.BaseModels;
 		public Assess_Relation()
 		{
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		[SqlSugar.SugarColumn(IsPrimaryKey = true)]

@@ -17,13 +17,13 @@ namespace Zalvirio.CDS.Core.BaseModels;
 			this.Id = System.Guid.NewGuid();
 			// Calculate, ResultUnit and ResultCalculate start empty while Name, Introduce and
 			// Description stay null, so readers must handle both.
-			this.Calculate = System.Convert.ToString("");
-			this.ResultUnit = System.Convert.ToString("");
-			this.ResultCalculate = System.Convert.ToString("");
+			this.Calculate = "";
+			this.ResultUnit = "";
+			this.ResultCalculate = "";
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		[SqlSugar.SugarColumn(IsPrimaryKey = true)]

@@ -14,12 +14,12 @@ namespace Zalvirio.CDS.Core.BaseModels;
 	{
 		public Authority()
 		{
-			this.CName = System.Convert.ToString("");
-			this.EName = System.Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		/// <summary>

@@ -20,37 +20,37 @@ namespace Zalvirio.CDS.Core.BaseModels;
 	{
 		public Chk()
 		{
-			this.CName = System.Convert.ToString("");
-			this.EName = System.Convert.ToString("");
-			this.HCName = System.Convert.ToString("");
-			this.CExplain = System.Convert.ToString("");
-			this.EExplain = System.Convert.ToString("");
-			this.HCExplain = System.Convert.ToString("");
-			this.CPExplain = System.Convert.ToString("");
-			this.CExplainHtml = System.Convert.ToString("");
-			this.EExplainHtml = System.Convert.ToString("");
-			this.HCExplainHtml = System.Convert.ToString("");
-			this.CPExplainHtml = System.Convert.ToString("");
-			this.CXml = System.Convert.ToString("");
-			this.EXml = System.Convert.ToString("");
-			this.HCXml = System.Convert.ToString("");
-			this.CPXml = System.Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
-			this.Gender = System.Convert.ToInt32("0");
-			this.IsPregnancy = System.Convert.ToInt32("0");
-			this.MinAge = System.Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
+			this.MinAge = 0;
 			// The age span defaults to 0 through 72000; a caller changing only MaxAge to 12 gets 0
 			// to 12.
-			this.MaxAge = System.Convert.ToInt32("72000");
-			this.ValueUnit = System.Convert.ToString("");
-			this.ChkType = System.Convert.ToString("");
-			this.IconType = System.Convert.ToInt32("0");
+			this.MaxAge = 72000;
+			this.ValueUnit = "";
+			this.ChkType = "";
+			this.IconType = 0;
 			// Both audit times come from local DateTime.Now when the object is built, and this
 			// class does not refresh them.
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		/// <summary>

@@ -16,11 +16,11 @@ namespace Zalvirio.CDS.Core.BaseModels;
 		{
 			// TblName starts empty while SymId and TblId start at 0. Since the target table varies
 			// per row, the name and Id must be set together.
-			this.TblName = System.Convert.ToString("");
+			this.TblName = "";
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		[SqlSugar.SugarColumn(IsPrimaryKey = true, IsIdentity = true)]

@@ -15,11 +15,11 @@ namespace Zalvirio.CDS.Core.BaseModels;
 		{
 			// Token starts as an empty string, so a row inserted without a token holds empty text
 			// rather than null.
-			this.Token = System.Convert.ToString("");
+			this.Token = "";
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		[SqlSugar.SugarColumn(IsPrimaryKey = true, IsIdentity = true)]

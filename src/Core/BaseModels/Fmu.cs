@@ -20,35 +20,35 @@ namespace Zalvirio.CDS.Core.BaseModels;
 	{
 		public Fmu()
 		{
-			this.CName = System.Convert.ToString("");
-			this.EName = System.Convert.ToString("");
-			this.HCName = System.Convert.ToString("");
-			this.CExplain = System.Convert.ToString("");
-			this.EExplain = System.Convert.ToString("");
-			this.HCExplain = System.Convert.ToString("");
-			this.CPExplain = System.Convert.ToString("");
-			this.CExplainHtml = System.Convert.ToString("");
-			this.EExplainHtml = System.Convert.ToString("");
-			this.HCExplainHtml = System.Convert.ToString("");
-			this.CPExplainHtml = System.Convert.ToString("");
-			this.CXml = System.Convert.ToString("");
-			this.EXml = System.Convert.ToString("");
-			this.HCXml = System.Convert.ToString("");
-			this.CPXml = System.Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
-			this.MinAge = System.Convert.ToInt32("0");
+			this.MinAge = 0;
 			// Ages default to 0 through 72000; setting MaxAge to 14 alone yields 0 to 14.
-			this.MaxAge = System.Convert.ToInt32("72000");
-			this.Gender = System.Convert.ToInt32("0");
-			this.IsPregnancy = System.Convert.ToInt32("0");
-			this.FmuType = System.Convert.ToString("");
-			this.IconType = System.Convert.ToInt32("0");
+			this.MaxAge = 72000;
+			this.Gender = 0;
+			this.IsPregnancy = 0;
+			this.FmuType = "";
+			this.IconType = 0;
 			// Audit times come from local DateTime.Now at construction, and no code here refreshes
 			// UpdateTime on edits.
 			this.CreatTime = System.DateTime.Now;
-			this.CreateUser = System.Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = System.DateTime.Now;
-			this.UpdateUser = System.Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		
 		/// <summary>

@@ -18,45 +18,44 @@ namespace Zalvirio.CDS.Core.BaseModels
 	public class Foo
 	{
 		/// <summary>
-		/// Every Convert call here parses a fixed literal, so each new object gets the same values:
-		/// "" for text and 0 for numbers.
+		/// Each new object gets the same values: "" for text and 0 for numbers.
 		/// </summary>
 		public Foo()
 		{
 			// Text columns start as empty strings rather than null, so these fields are never null
 			// on a new object and an insert that skips them writes blank text.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
 			// Gender 0 means any sex and IsPregnancy 0 means not barred in pregnancy, following
 			// the property summaries, so a default record excludes no patient.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// Ages count months: the default range of 0 to 72000 months spans 0 to 6000 years,
 			// wide enough to admit any patient.
-			this.MinAge = Convert.ToInt32("0");
-			this.MaxAge = Convert.ToInt32("72000");
-			this.FooType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.MinAge = 0;
+			this.MaxAge = 72000;
+			this.FooType = "";
+			this.IconType = 0;
 			// Two separate DateTime.Now calls give local time, so CreatTime and UpdateTime may
 			// differ by a few ticks on a new object; the user ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///科室主键

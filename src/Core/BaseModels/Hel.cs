@@ -17,44 +17,44 @@ namespace Zalvirio.CDS.Core.BaseModels
 	public class Hel
 	{
 		/// <summary>
-		/// All Convert calls parse fixed literals, so each new object starts with the same values.
+		/// Each new object starts with the same values.
 		/// </summary>
 		public Hel()
 		{
 			// The fifteen text columns start as "" instead of null, so an insert that never sets
 			// them stores blank text.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
 			// Gender 0 admits both sexes and IsPregnancy 0 means not barred in pregnancy, per
 			// their summaries.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// Ages are in months, so the range of 0 to 72000 months, that is 6000 years, leaves
 			// age open.
-			this.MinAge = Convert.ToInt32("0");
-			this.MaxAge = Convert.ToInt32("72000");
-			this.HelType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.MinAge = 0;
+			this.MaxAge = 72000;
+			this.HelType = "";
+			this.IconType = 0;
 			// CreatTime and UpdateTime come from separate local DateTime.Now reads, so they can
 			// differ by a few ticks; creator and updater start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///保健主键

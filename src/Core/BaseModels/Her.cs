@@ -18,44 +18,43 @@ namespace Zalvirio.CDS.Core.BaseModels
 	{
 		public Her()
 		{
-			// Each Convert call parses a constant, so the fifteen text columns always start as ""
-			// and never as null.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			// The fifteen text columns always start as "" and never as null.
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
 			// Gender 0 is any sex and IsPregnancy 0 is not barred in pregnancy, per the property
 			// summaries, so no patient is excluded by default.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// Age limits are in months; 72000 months is 6000 years, so the range of 0 to 72000
 			// admits every age.
-			this.MinAge = Convert.ToInt32("0");
-			this.MaxAge = Convert.ToInt32("72000");
+			this.MinAge = 0;
+			this.MaxAge = 72000;
 			// New herbs are measured in grams, with the unit text "g/克". HerType, MaxDosage and
 			// MinDosage get no value here, so they start as null, 0 and 0.
-			this.DosageUnit = Convert.ToString("g/克");
-			this.IconType = Convert.ToInt32("0");
+			this.DosageUnit = "g/克";
+			this.IconType = 0;
 			// CreatTime and UpdateTime come from two separate local DateTime.Now reads and may
 			// differ slightly; the audit user ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 			// DefaultDosage starts at 0, the same value as the unset MinDosage and MaxDosage.
-			this.DefaultDosage = Convert.ToDouble("0");
+			this.DefaultDosage = 0;
 		}
 		///<summary>
 		///草药主键

@@ -19,46 +19,46 @@ namespace Zalvirio.CDS.Core.BaseModels
 		public Ill()
 		{
 			// ICD, the International Classification of Diseases code, starts empty like the other
-			// text columns; all Convert calls parse constants, so they always yield "" or 0.
-			this.ICD = Convert.ToString("");
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			// text columns.
+			this.ICD = "";
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
 			// Gender 0 admits both sexes and IsPregnancy 0 leaves the entry allowed in pregnancy,
 			// per the property summaries.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// Ages count months, so the default range of 0 to 72000 months, that is 6000 years,
 			// covers every patient.
-			this.MinAge = Convert.ToInt32("0");
-			this.MaxAge = Convert.ToInt32("72000");
+			this.MinAge = 0;
+			this.MaxAge = 72000;
 			// TWType 0 is Chinese medicine in the 0/1 scheme its summary gives.
-			this.TWType = Convert.ToInt32("0");
+			this.TWType = 0;
 			// IllType is text, so the default is the string "0", which its summary calls other
 			// illnesses; comparisons against it must use strings, not ints.
-			this.IllType = Convert.ToString("0");
+			this.IllType = "0";
 			// Forbid false keeps the illness usable in diagnosis.
 			this.Forbid = false;
-			this.IconType = Convert.ToInt32("0");
+			this.IconType = 0;
 			// The two timestamps are separate local DateTime.Now reads and can differ by a few
 			// ticks; the creator and updater ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///病症主键

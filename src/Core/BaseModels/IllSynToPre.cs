@@ -18,13 +18,13 @@ namespace Zalvirio.CDS.Core.BaseModels
 		{
 			// The three probabilities start at 0. IllId and SynId are not set here, so a new
 			// record points at Id 0 for both until the caller assigns them.
-			this.OnePre = Convert.ToInt32("0");
-			this.TwoPre = Convert.ToInt32("0");
-			this.ThreePre = Convert.ToInt32("0");
+			this.OnePre = 0;
+			this.TwoPre = 0;
+			this.ThreePre = 0;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///病症与同义词对诊断的影响主键

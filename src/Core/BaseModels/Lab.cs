@@ -18,42 +18,41 @@ namespace Zalvirio.CDS.Core.BaseModels
 	{
 		public Lab()
 		{
-			// Convert calls parse constant literals, so all text columns start as "" rather than
-			// null.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			// All text columns start as "" rather than null.
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			this.IsClassify = false;
 			// Gender 0 admits both sexes and IsPregnancy 0 means not barred in pregnancy, per
 			// their summaries.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// Both ends of the normal range default to 0, so a new test's range runs from 0 to 0
 			// until real bounds are entered.
-			this.MinValue = Convert.ToDouble("0");
-			this.MaxValue = Convert.ToDouble("0");
+			this.MinValue = 0;
+			this.MaxValue = 0;
 			// The unit defaults to "L", which the ValueUnit summary gives as litres.
-			this.ValueUnit = Convert.ToString("L");
-			this.LabType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.ValueUnit = "L";
+			this.LabType = "";
+			this.IconType = 0;
 			// Separate DateTime.Now reads give local time for both stamps, so they may differ by a
 			// few ticks; the audit user ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///化验主键

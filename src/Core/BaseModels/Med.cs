@@ -18,35 +18,34 @@ namespace Zalvirio.CDS.Core.BaseModels
 	{
 		public Med()
 		{
-			// Every Convert call parses a constant, so the text columns begin as "" and never as
-			// null.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			// The text columns begin as "" and never as null.
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			// IsClassify false matches 0, no subtypes, in the scheme its summary gives.
 			this.IsClassify = false;
 			// Gender 0 means any sex, so a new drug is open to every patient.
-			this.Gender = Convert.ToInt32("0");
-			this.MedType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.MedType = "";
+			this.IconType = 0;
 			// CreatTime and UpdateTime are two separate local DateTime.Now reads and can differ by
 			// a few ticks; the audit user ids default to 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///药品主键

@@ -16,19 +16,19 @@ namespace Zalvirio.CDS.Core.BaseModels
 	{
 		public Menu()
 		{
-			this.Name = Convert.ToString("");
-			this.Url = Convert.ToString("");
+			this.Name = "";
+			this.Url = "";
 			// Sort and ParentId start at 0; a new entry keeps ParentId 0 until a parent's Id is
 			// assigned.
-			this.Sort = Convert.ToInt32("0");
-			this.ParentId = Convert.ToInt32("0");
+			this.Sort = 0;
+			this.ParentId = 0;
 			// IsOpen defaults to true. Icon, Redict, Component and Title are nullable and stay
 			// null unless set.
 			this.IsOpen = true;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///菜单主键

@@ -19,9 +19,9 @@ namespace Zalvirio.CDS.Core.BaseModels
 		/// </summary>
 		public MenuAuthority()
 		{
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
 		}
 		///<summary>

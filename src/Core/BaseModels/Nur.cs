@@ -17,45 +17,45 @@ namespace Zalvirio.CDS.Core.BaseModels
 	public class Nur
 	{
 		/// <summary>
-		/// Each Convert call parses a constant literal, so the outcome never varies: "" for text
+		/// Each new object gets the same values: "" for text
 		/// and 0 for numbers.
 		/// </summary>
 		public Nur()
 		{
 			// Text columns get empty strings rather than null, so a record saved without them
 			// holds blank text.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			// false stands for 0, no subtypes, in the IsClassify summary's scheme.
 			this.IsClassify = false;
 			// With Gender 0 (any sex) and IsPregnancy 0 (not barred in pregnancy), a new record
 			// excludes no patient.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// The age range of 0 to 72000 months equals 0 to 6000 years, so no age is excluded.
-			this.MinAge = Convert.ToInt32("0");
-			this.MaxAge = Convert.ToInt32("72000");
-			this.NurType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.MinAge = 0;
+			this.MaxAge = 72000;
+			this.NurType = "";
+			this.IconType = 0;
 			// The timestamps come from two separate local DateTime.Now reads and may differ by a
 			// few ticks; the audit user ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///护理主键

@@ -17,16 +17,16 @@ namespace Zalvirio.CDS.Core.BaseModels
 		public OptimalPath()
 		{
 			// Text columns start empty. Sort and TableId are not set, so they start at 0.
-			this.Name = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.Explain = Convert.ToString("");
-			this.TableName = Convert.ToString("");
+			this.Name = "";
+			this.EName = "";
+			this.Explain = "";
+			this.TableName = "";
 			// New paths are enabled by default.
 			this.IsUse = true;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///最佳路径主键

@@ -18,12 +18,12 @@ namespace Zalvirio.CDS.Core.BaseModels
 		{
 			// Only TblName gets an empty string, so Explain starts as null and the integer keys
 			// and Sort start at 0. New entries are enabled.
-			this.TblName = Convert.ToString("");
+			this.TblName = "";
 			this.IsUse = true;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///最优路径最佳方案治疗表主键

@@ -19,13 +19,13 @@ namespace Zalvirio.CDS.Core.BaseModels
 		{
 			// Text columns start empty and IsUse starts true; OptimalId, TblId and Sort stay 0
 			// until set.
-			this.TblName = Convert.ToString("");
-			this.Explain = Convert.ToString("");
+			this.TblName = "";
+			this.Explain = "";
 			this.IsUse = true;
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///最优路径最佳表方案表主键

@@ -17,38 +17,37 @@ namespace Zalvirio.CDS.Core.BaseModels
 	{
 		public Pre()
 		{
-			// Each Convert call parses a constant literal, so the text columns start as "" and
-			// never as null.
-			this.CName = Convert.ToString("");
-			this.EName = Convert.ToString("");
-			this.HCName = Convert.ToString("");
-			this.CExplain = Convert.ToString("");
-			this.EExplain = Convert.ToString("");
-			this.HCExplain = Convert.ToString("");
-			this.CPExplain = Convert.ToString("");
-			this.CExplainHtml = Convert.ToString("");
-			this.EExplainHtml = Convert.ToString("");
-			this.HCExplainHtml = Convert.ToString("");
-			this.CPExplainHtml = Convert.ToString("");
-			this.CXml = Convert.ToString("");
-			this.EXml = Convert.ToString("");
-			this.HCXml = Convert.ToString("");
-			this.CPXml = Convert.ToString("");
+			// The text columns start as "" and never as null.
+			this.CName = "";
+			this.EName = "";
+			this.HCName = "";
+			this.CExplain = "";
+			this.EExplain = "";
+			this.HCExplain = "";
+			this.CPExplain = "";
+			this.CExplainHtml = "";
+			this.EExplainHtml = "";
+			this.HCExplainHtml = "";
+			this.CPExplainHtml = "";
+			this.CXml = "";
+			this.EXml = "";
+			this.HCXml = "";
+			this.CPXml = "";
 			// IsClassify false stands for 0, no subtypes, in its summary's scheme.
 			this.IsClassify = false;
 			// Gender 0 is any sex and IsPregnancy 0 is not barred in pregnancy, per the summaries,
 			// so a new record excludes no patient.
-			this.Gender = Convert.ToInt32("0");
-			this.IsPregnancy = Convert.ToInt32("0");
+			this.Gender = 0;
+			this.IsPregnancy = 0;
 			// PreType starts blank and IconType starts at 0.
-			this.PreType = Convert.ToString("");
-			this.IconType = Convert.ToInt32("0");
+			this.PreType = "";
+			this.IconType = 0;
 			// Two separate local DateTime.Now reads set the timestamps, which may differ by a few
 			// ticks; the audit user ids start at 0.
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///预后主键

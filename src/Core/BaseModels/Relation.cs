@@ -18,12 +18,12 @@ namespace Zalvirio.CDS.Core.BaseModels
 		{
 			// Table names start empty. Both Ids and Sort stay 0 until set, so a new link points at
 			// Id 0 on both sides.
-			this.MainTblName = Convert.ToString("");
-			this.FrormTblName = Convert.ToString("");
+			this.MainTblName = "";
+			this.FrormTblName = "";
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///定义查询关联关系主键

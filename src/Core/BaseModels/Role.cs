@@ -19,11 +19,11 @@ namespace Zalvirio.CDS.Core.BaseModels
 		/// </summary>
 		public Role()
 		{
-			this.CName = Convert.ToString("");
+			this.CName = "";
 			this.CreatTime = DateTime.Now;
-			this.CreateUser = Convert.ToInt32("0");
+			this.CreateUser = 0;
 			this.UpdateTime = DateTime.Now;
-			this.UpdateUser = Convert.ToInt32("0");
+			this.UpdateUser = 0;
 		}
 		///<summary>
 		///角色主键

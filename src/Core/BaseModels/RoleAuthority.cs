@@ -20,9 +20,9 @@ namespace Zalvirio.CDS.Core.BaseModels
            /// </summary>
            public RoleAuthority(){
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -19,35 +19,35 @@ namespace Zalvirio.CDS.Core.BaseModels
            public Snf(){
            // Names come only in C, E and HC forms. The explanation, Html and XML columns below
            // each add a CP form.
-           CName=Convert.ToString("");
-           EName=Convert.ToString("");
-           HCName=Convert.ToString("");
+           CName="";
+           EName="";
+           HCName="";
            // Each language keeps its explanation in three independent columns: plain here, Html
            // and XML below. Setting one leaves the others as they were.
-           CExplain=Convert.ToString("");
-           EExplain=Convert.ToString("");
-           HCExplain=Convert.ToString("");
-           CPExplain=Convert.ToString("");
-           CExplainHtml=Convert.ToString("");
-           EExplainHtml=Convert.ToString("");
-           HCExplainHtml=Convert.ToString("");
-           CPExplainHtml=Convert.ToString("");
-           CXml=Convert.ToString("");
-           EXml=Convert.ToString("");
-           HCXml=Convert.ToString("");
-           CPXml=Convert.ToString("");
+           CExplain="";
+           EExplain="";
+           HCExplain="";
+           CPExplain="";
+           CExplainHtml="";
+           EExplainHtml="";
+           HCExplainHtml="";
+           CPExplainHtml="";
+           CXml="";
+           EXml="";
+           HCXml="";
+           CPXml="";
            // Starts false. Nothing in this class sets it from existing children, so whoever writes
            // the tree must keep it in step.
            IsClassify=false;
            // DateTime.Now is local time at construction, not at save. An object built early and
            // inserted later records the earlier moment.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // A SqlSugar entity update writes whatever value the object holds, so this stays at
            // construction time unless the caller refreshes it.
            UpdateTime=DateTime.Now;
            // IconType is not set here and starts at the int default 0.
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -23,44 +23,44 @@ namespace Zalvirio.CDS.Core.BaseModels
            public Sym(){
            // Names exist only in C, E and HC forms, while the explanation columns below add a CP
            // form.
-           CName=Convert.ToString("");
-           EName=Convert.ToString("");
-           HCName=Convert.ToString("");
+           CName="";
+           EName="";
+           HCName="";
            // Plain, Html and XML explanations are separate columns for each language. Changing one
            // updates none of the others.
-           CExplain=Convert.ToString("");
-           EExplain=Convert.ToString("");
-           HCExplain=Convert.ToString("");
-           CPExplain=Convert.ToString("");
-           CExplainHtml=Convert.ToString("");
-           EExplainHtml=Convert.ToString("");
-           HCExplainHtml=Convert.ToString("");
-           CPExplainHtml=Convert.ToString("");
+           CExplain="";
+           EExplain="";
+           HCExplain="";
+           CPExplain="";
+           CExplainHtml="";
+           EExplainHtml="";
+           HCExplainHtml="";
+           CPExplainHtml="";
            // XML columns start as empty strings, never null, on a fresh object.
-           CXml=Convert.ToString("");
-           EXml=Convert.ToString("");
-           HCXml=Convert.ToString("");
-           CPXml=Convert.ToString("");
+           CXml="";
+           EXml="";
+           HCXml="";
+           CPXml="";
            // New symptoms start without child categories. Nothing here recomputes the flag when
            // children are added.
            IsClassify=false;
            // Gender starts at 0. The int is stored as given, with no range check in this class.
-           Gender=Convert.ToInt32("0");
+           Gender=0;
            // The defaults give MinAge 0 and MaxAge 72000, so MinAge <= MaxAge holds for a new
            // object. A caller that sets only one bound must keep that order itself.
-           MinAge=Convert.ToInt32("0");
-           MaxAge=Convert.ToInt32("72000");
+           MinAge=0;
+           MaxAge=72000;
            // SymType is a string, so the default category is the text "A". Nothing here limits it
            // to the letters its description lists.
-           SymType=Convert.ToString("A");
-           IconType=Convert.ToInt32("0");
+           SymType="A";
+           IconType=0;
            // DateTime.Now is local time taken at construction, not at save.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // UpdateTime is set only here, so the caller must refresh it before saving an edit.
            UpdateTime=DateTime.Now;
            // DerivedType is not preset and starts at the int default 0.
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -21,9 +21,9 @@ namespace Zalvirio.CDS.Core.BaseModels
            public SymToIll(){
            // Local time at construction, not at insert.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -21,45 +21,45 @@ namespace Zalvirio.CDS.Core.BaseModels
            /// </summary>
            public Syn(){
            // Names have C, E and HC forms only; the explanation columns below add a CP form.
-           CName=Convert.ToString("");
-           EName=Convert.ToString("");
-           HCName=Convert.ToString("");
+           CName="";
+           EName="";
+           HCName="";
            // Plain, Html and XML explanations are separate columns for each language. Writing one
            // leaves the others unchanged.
-           CExplain=Convert.ToString("");
-           EExplain=Convert.ToString("");
-           HCExplain=Convert.ToString("");
-           CPExplain=Convert.ToString("");
-           CExplainHtml=Convert.ToString("");
-           EExplainHtml=Convert.ToString("");
-           HCExplainHtml=Convert.ToString("");
-           CPExplainHtml=Convert.ToString("");
+           CExplain="";
+           EExplain="";
+           HCExplain="";
+           CPExplain="";
+           CExplainHtml="";
+           EExplainHtml="";
+           HCExplainHtml="";
+           CPExplainHtml="";
            // XML columns start empty rather than null, so a fresh object inserts empty strings.
-           CXml=Convert.ToString("");
-           EXml=Convert.ToString("");
-           HCXml=Convert.ToString("");
-           CPXml=Convert.ToString("");
+           CXml="";
+           EXml="";
+           HCXml="";
+           CPXml="";
            // Starts false. The class does not recompute it when children appear.
            IsClassify=false;
            // Gender starts at 0 and is stored as given, with no range check here.
-           Gender=Convert.ToInt32("0");
+           Gender=0;
            // IsPregnancy is an int whose description names 0 and 1. The class accepts any other
            // value, and it starts at 0.
-           IsPregnancy=Convert.ToInt32("0");
+           IsPregnancy=0;
            // The defaults give MinAge 0 and MaxAge 72000, so MinAge <= MaxAge holds for a new
            // object. A caller changing one bound must preserve that order.
-           MinAge=Convert.ToInt32("0");
-           MaxAge=Convert.ToInt32("72000");
+           MinAge=0;
+           MaxAge=72000;
            // SynType starts as an empty string, so a filter comparing it to a specific type will
            // not match an unassigned row.
-           SynType=Convert.ToString("");
-           IconType=Convert.ToInt32("0");
+           SynType="";
+           IconType=0;
            // DateTime.Now is local time at construction, not at save.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // Set only here, so the caller refreshes UpdateTime before saving an edit.
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

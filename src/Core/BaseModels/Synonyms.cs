@@ -12,14 +12,14 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class Synonyms
     {
            public Synonyms(){
-           TblName=Convert.ToString("");
-           TblCName=Convert.ToString("");
-           AbbrPY=Convert.ToString("");
-           AllPY=Convert.ToString("");
+           TblName="";
+           TblCName="";
+           AbbrPY="";
+           AllPY="";
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

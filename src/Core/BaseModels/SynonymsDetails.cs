@@ -12,16 +12,16 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class SynonymsDetails
     {
            public SynonymsDetails(){
-           TblName=Convert.ToString("");
-           TblCName=Convert.ToString("");
-           SynonymsStr=Convert.ToString("");
-           SynonymsFrontStr=Convert.ToString("");
-           SynonymsLaterStr=Convert.ToString("");
-           SpecialTag=Convert.ToInt32("0");
+           TblName="";
+           TblCName="";
+           SynonymsStr="";
+           SynonymsFrontStr="";
+           SynonymsLaterStr="";
+           SpecialTag=0;
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -11,15 +11,15 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class SysLog
     {
            public SysLog(){
-           OpeUser=Convert.ToInt32("0");
-           IP=Convert.ToString("");
-           Url=Convert.ToString("");
-           MethodName=Convert.ToString("");
-           Parmarters=Convert.ToString("");
-           UserAgent=Convert.ToString("");
+           OpeUser=0;
+           IP="";
+           Url="";
+           MethodName="";
+           Parmarters="";
+           UserAgent="";
            // 5 is the ordinary kind in the OpeType list, so an entry whose type is never set is
            // logged as ordinary.
-           OpeType=Convert.ToInt32("5");
+           OpeType=5;
            CreateTime=DateTime.Now;
 
            }

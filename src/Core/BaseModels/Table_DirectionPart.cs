@@ -15,12 +15,12 @@ namespace Zalvirio.CDS.Core.BaseModels
            /// local time and user 0.
            /// </summary>
            public Table_DirectionPart(){
-           TblName=Convert.ToString("");
-           IsDirectionPart=Convert.ToInt32("0");
+           TblName="";
+           IsDirectionPart=0;
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

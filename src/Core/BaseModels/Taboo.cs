@@ -11,12 +11,12 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class Taboo
     {
            public Taboo(){
-           MainTblName=Convert.ToString("");
-           FromTblName=Convert.ToString("");
+           MainTblName="";
+           FromTblName="";
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            [SugarColumn(IsPrimaryKey=true,IsIdentity=true)]

@@ -22,42 +22,42 @@ namespace Zalvirio.CDS.Core.BaseModels
            public Top(){
            // Names have C, E and HC forms; the explanation, Html and XML groups below each add a
            // CP form.
-           CName=Convert.ToString("");
-           EName=Convert.ToString("");
-           HCName=Convert.ToString("");
+           CName="";
+           EName="";
+           HCName="";
            // Each language keeps plain, Html and XML explanations in separate columns. Editing one
            // does not touch the others.
-           CExplain=Convert.ToString("");
-           EExplain=Convert.ToString("");
-           HCExplain=Convert.ToString("");
-           CPExplain=Convert.ToString("");
-           CExplainHtml=Convert.ToString("");
-           EExplainHtml=Convert.ToString("");
-           HCExplainHtml=Convert.ToString("");
-           CPExplainHtml=Convert.ToString("");
+           CExplain="";
+           EExplain="";
+           HCExplain="";
+           CPExplain="";
+           CExplainHtml="";
+           EExplainHtml="";
+           HCExplainHtml="";
+           CPExplainHtml="";
            // XML columns start as empty strings, so a fresh object never inserts NULL here.
-           CXml=Convert.ToString("");
-           EXml=Convert.ToString("");
-           HCXml=Convert.ToString("");
-           CPXml=Convert.ToString("");
+           CXml="";
+           EXml="";
+           HCXml="";
+           CPXml="";
            // Starts false, and the class does not recompute it when child categories are added.
            IsClassify=false;
            // Gender and IsPregnancy start at 0 and are stored as given, with no range check.
-           Gender=Convert.ToInt32("0");
-           IsPregnancy=Convert.ToInt32("0");
+           Gender=0;
+           IsPregnancy=0;
            // The defaults give MinAge 0 and MaxAge 72000, so MinAge <= MaxAge holds for a new
            // object. A caller setting one bound must keep that order.
-           MinAge=Convert.ToInt32("0");
-           MaxAge=Convert.ToInt32("72000");
+           MinAge=0;
+           MaxAge=72000;
            // TopType starts as an empty string, which matches no specific type in a comparison.
-           TopType=Convert.ToString("");
+           TopType="";
            // DateTime.Now is local time at construction, not at save.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // Set only here, so an edit keeps the construction time unless the caller refreshes it.
            UpdateTime=DateTime.Now;
            // IconType is not set here and starts at the int default 0.
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -22,40 +22,40 @@ namespace Zalvirio.CDS.Core.BaseModels
            public Tre(){
            // Names exist in C, E and HC forms only, while each explanation group below adds a CP
            // form.
-           CName=Convert.ToString("");
-           EName=Convert.ToString("");
-           HCName=Convert.ToString("");
+           CName="";
+           EName="";
+           HCName="";
            // Plain, Html and XML explanations are independent columns for each language. Changing
            // one leaves the rest unchanged.
-           CExplain=Convert.ToString("");
-           EExplain=Convert.ToString("");
-           HCExplain=Convert.ToString("");
-           CPExplain=Convert.ToString("");
-           CExplainHtml=Convert.ToString("");
-           EExplainHtml=Convert.ToString("");
-           HCExplainHtml=Convert.ToString("");
-           CPExplainHtml=Convert.ToString("");
+           CExplain="";
+           EExplain="";
+           HCExplain="";
+           CPExplain="";
+           CExplainHtml="";
+           EExplainHtml="";
+           HCExplainHtml="";
+           CPExplainHtml="";
            // XML columns start empty rather than null.
-           CXml=Convert.ToString("");
-           EXml=Convert.ToString("");
-           HCXml=Convert.ToString("");
-           CPXml=Convert.ToString("");
+           CXml="";
+           EXml="";
+           HCXml="";
+           CPXml="";
            // Starts false; nothing here updates it when child categories appear.
            IsClassify=false;
            // Gender starts at 0 and is stored as given, with no range check.
-           Gender=Convert.ToInt32("0");
+           Gender=0;
            // IsPregnancy starts at 0 and is an int rather than a bool, so values beyond 0 and 1
            // are not rejected here.
-           IsPregnancy=Convert.ToInt32("0");
+           IsPregnancy=0;
            // TreType starts as an empty string, so it matches no specific type in a comparison.
-           TreType=Convert.ToString("");
-           IconType=Convert.ToInt32("0");
+           TreType="";
+           IconType=0;
            // DateTime.Now is local time taken at construction, not at save.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // Set only here, so the caller refreshes UpdateTime before saving an edit.
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

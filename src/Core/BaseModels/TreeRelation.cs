@@ -15,11 +15,11 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class TreeRelation
     {
            public TreeRelation(){
-           TblName=Convert.ToString("");
+           TblName="";
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

@@ -12,20 +12,20 @@ namespace Zalvirio.CDS.Core.BaseModels
     public partial class User
     {
            public User(){
-           Email=Convert.ToString("");
-           PassWord=Convert.ToString("");
-           Name=Convert.ToString("");
+           Email="";
+           PassWord="";
+           Name="";
            // RoleId 0 is what a user saved without an assigned role carries.
-           RoleId=Convert.ToInt32("0");
+           RoleId=0;
            // Sex defaults to 1, whereas the Gender columns of the concept tables default to 0.
            // Code that treats the two alike must not assume the same default.
-           Sex=Convert.ToInt32("1");
+           Sex=1;
            // Local time at construction, not at insert.
            CreatTime=DateTime.Now;
-           CreateUser=Convert.ToInt32("0");
+           CreateUser=0;
            // Set only here, so an edit keeps the construction time unless the caller refreshes it.
            UpdateTime=DateTime.Now;
-           UpdateUser=Convert.ToInt32("0");
+           UpdateUser=0;
 
            }
            /// <summary>

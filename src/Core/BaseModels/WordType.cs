@@ -52,15 +52,15 @@ public class WordType
     /// </summary>
     public WordType()
     {
-        TblName = Convert.ToString("");
-        TypeCode = Convert.ToString("");
-        TypeExplain = Convert.ToString("");
+        TblName = "";
+        TypeCode = "";
+        TypeExplain = "";
         // Creation and update times both start at the same local moment, so an unedited entry
         // shows equal times.
-        CreatTime = Convert.ToDateTime(DateTime.Now);
+        CreatTime = DateTime.Now;
         // User ids start at 0 until a caller sets the creating and updating user.
-        CreateUser = Convert.ToInt32("0");
-        UpdateTime = Convert.ToDateTime(DateTime.Now);
-        UpdateUser = Convert.ToInt32("0");
+        CreateUser = 0;
+        UpdateTime = DateTime.Now;
+        UpdateUser = 0;
     }
 }

@@ -13,9 +13,9 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridAid()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("aid");
+            TableName = "aid";
             // AidType is 1 unless a caller sets it.
-            AidType = Convert.ToInt32("1");
+            AidType = 1;
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridAna()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("ana");
+            TableName = "ana";
             AnaUsage = "";
             SourceName = "";
             SourceTableName = "";

@@ -13,7 +13,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridChk()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("chk");
+            TableName = "chk";
         }
 
         /// <summary>

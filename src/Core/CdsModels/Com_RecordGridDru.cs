@@ -15,7 +15,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridDru()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("dru");
+            TableName = "dru";
             IsExternal = false;
             SourceName = "";
             SourceTableName = "";

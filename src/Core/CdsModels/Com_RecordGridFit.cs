@@ -13,8 +13,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridFit()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("fit");
-            FitType = Convert.ToInt32("1");
+            TableName = "fit";
+            FitType = 1;
         }
 
         /// <summary>

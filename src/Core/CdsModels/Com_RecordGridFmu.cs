@@ -15,7 +15,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridFmu()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("fmu");
+            TableName = "fmu";
             TotalNum = "";
             TotalUnit = "";
             Usage = "";

@@ -13,8 +13,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridFoo()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("foo");
-            FooType = Convert.ToInt32("1");
+            TableName = "foo";
+            FooType = 1;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridHel()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("hel");
+            TableName = "hel";
         }
 
         /// <summary>

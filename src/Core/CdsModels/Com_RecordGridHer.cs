@@ -15,7 +15,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridHer()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("her");
+            TableName = "her";
             IsExternal = false;
             SourceName = "";
             SourceTableName = "";

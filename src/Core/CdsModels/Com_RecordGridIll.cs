@@ -13,8 +13,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridIll()
         {
             IsEvidenced = false;
-            TWType = Convert.ToInt32("1");
-            TableName = Convert.ToString("ill");
+            TWType = 1;
+            TableName = "ill";
             IsPostive = true;
         }
 

@@ -14,7 +14,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridLab()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("lab");
+            TableName = "lab";
         }
 
         /// <summary>

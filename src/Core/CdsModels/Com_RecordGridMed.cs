@@ -14,7 +14,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridMed()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("med");
+            TableName = "med";
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Zalvirio.CDS.Core.CdsModels
     {
         public Com_RecordGridNur()
         {
-            TableName = Convert.ToString("nur");
+            TableName = "nur";
         }
 
         /// <summary>

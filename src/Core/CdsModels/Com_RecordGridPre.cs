@@ -14,7 +14,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridPre()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("pre");
+            TableName = "pre";
         }
 
         /// <summary>

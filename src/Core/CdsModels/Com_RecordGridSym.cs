@@ -14,8 +14,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             IsEvidenced = false;
             IsAnalysis = false;
-            TableName = Convert.ToString("sym");
-            AutoType = Convert.ToInt32("0");
+            TableName = "sym";
+            AutoType = 0;
         }
 
         /// <summary>

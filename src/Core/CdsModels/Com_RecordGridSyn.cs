@@ -13,7 +13,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridSyn()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("syn");
+            TableName = "syn";
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridTop()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("top");
+            TableName = "top";
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridTre()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("tre");
+            TableName = "tre";
         }
 
         /// <summary>

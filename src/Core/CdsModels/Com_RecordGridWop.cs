@@ -10,7 +10,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Com_RecordGridWop()
         {
             IsEvidenced = false;
-            TableName = Convert.ToString("wop");
+            TableName = "wop";
         }
 
         /// <summary>

@@ -15,10 +15,10 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Drug_Specifications()
         {
-            this.TableName = Convert.ToString("");
-            this.TotalQuantity = Convert.ToString("");
-            this.Usage = Convert.ToString("");
-            this.DosageUnit = Convert.ToString("");
+            this.TableName = "";
+            this.TotalQuantity = "";
+            this.Usage = "";
+            this.DosageUnit = "";
             // Stamped at construction; ModifyTime is left at DateTime's default value.
             this.CreateTime = DateTime.Now;
         }

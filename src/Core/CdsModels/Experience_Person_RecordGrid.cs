@@ -15,9 +15,9 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Experience_Person_RecordGrid()
         {
-            RecordTextId = Convert.ToString("");
-            ShearGroupCase = Convert.ToString("");
-            ChoiceGroupCase = Convert.ToString("");
+            RecordTextId = "";
+            ShearGroupCase = "";
+            ChoiceGroupCase = "";
             IsDelete = false;
             CreateTime = DateTime.Now;
         }

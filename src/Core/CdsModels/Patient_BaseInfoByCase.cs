@@ -16,11 +16,11 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Patient_BaseInfoByCase()
         {
-            // Convert.ToString("") returns the empty string, so these columns are written as ""
+            // These columns start as the empty string, so they are written as ""
             // rather than NULL when the caller leaves them unset.
-            this.Birth_Year = Convert.ToString("");
-            this.Birth_Month = Convert.ToString("");
-            this.Birth_Day = Convert.ToString("");
+            this.Birth_Year = "";
+            this.Birth_Month = "";
+            this.Birth_Day = "";
             // CreateTime is local time taken at construction. ModifyTime keeps its default of
             // DateTime.MinValue.
             this.CreateTime = DateTime.Now;

@@ -17,10 +17,10 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Contact fields start as "" so a partially filled guardian is stored with empty
             // strings instead of NULLs.
-            this.Name = Convert.ToString("");
-            this.Phone = Convert.ToString("");
-            this.Address = Convert.ToString("");
-            this.Relation = Convert.ToString("");
+            this.Name = "";
+            this.Phone = "";
+            this.Address = "";
+            this.Relation = "";
             // Local creation time is taken when the object is constructed. ModifyTime stays
             // DateTime.MinValue until assigned.
             this.CreateTime = DateTime.Now;

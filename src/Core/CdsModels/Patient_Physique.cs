@@ -19,14 +19,14 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Every measurement starts as "" rather than null. An unrecorded measurement is
             // therefore an empty string, and readers must treat "" as missing.
-            this.Stature = Convert.ToString("");
-            this.Weight = Convert.ToString("");
+            this.Stature = "";
+            this.Weight = "";
             // BMI is a stored string; the code shown does not derive it from Stature and Weight.
             // As an example, 70 kg at 1.75 m gives 70 / 1.75² ≈ 22.9.
-            this.BMI = Convert.ToString("");
-            this.Waistline = Convert.ToString("");
-            this.ChestCircumference = Convert.ToString("");
-            this.HeadCircumference = Convert.ToString("");
+            this.BMI = "";
+            this.Waistline = "";
+            this.ChestCircumference = "";
+            this.HeadCircumference = "";
             // CreateTime holds local time from construction. RecNumber is not defaulted and stays
             // null until set.
             this.CreateTime = DateTime.Now;

@@ -18,18 +18,18 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // RecNumber also defaults to "", which means an unbound record is stored with an empty
             // case number rather than NULL.
-            this.RecNumber = Convert.ToString("");
-            this.Temperature = Convert.ToString("");
+            this.RecNumber = "";
+            this.Temperature = "";
             // Diastolic and systolic pressure are separate columns. A reading such as 120/80 is
             // stored as SystolicPressure "120" and DiastolicPressure "80".
-            this.DiastolicPressure = Convert.ToString("");
-            this.SystolicPressure = Convert.ToString("");
-            this.HeartRate = Convert.ToString("");
-            this.Breathe = Convert.ToString("");
+            this.DiastolicPressure = "";
+            this.SystolicPressure = "";
+            this.HeartRate = "";
+            this.Breathe = "";
             // An unmeasured sign stays "", so any comparison or parse must handle the empty string
             // first.
-            this.BloodGlucose = Convert.ToString("");
-            this.BloodOxygen = Convert.ToString("");
+            this.BloodGlucose = "";
+            this.BloodOxygen = "";
             // The timestamp is local time taken at construction, not the time of measurement entry
             // in the database.
             this.CreateTime = DateTime.Now;

@@ -17,7 +17,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Per_Menu()
         {
             // Only Icon is defaulted to ""; Name, EName and Description stay null unless assigned.
-            this.Icon = Convert.ToString("");
+            this.Icon = "";
             // IsShow defaults to false and Sort defaults to 0, so a new menu is hidden unless
             // IsShow is set to true.
             this.CreateTime = DateTime.Now;

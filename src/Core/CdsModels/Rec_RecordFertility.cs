@@ -14,10 +14,10 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_RecordFertility()
         {
-            G_PregnantNumber = Convert.ToString("");
-            P_FertilityNumber = Convert.ToString("");
-            L_SurvivingFetusNumber = Convert.ToString("");
-            A_AbortionNumber = Convert.ToString("");
+            G_PregnantNumber = "";
+            P_FertilityNumber = "";
+            L_SurvivingFetusNumber = "";
+            A_AbortionNumber = "";
         }
 
         /// <summary>

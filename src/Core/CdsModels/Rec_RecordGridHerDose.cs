@@ -15,7 +15,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_RecordGridHerDose()
         {
-            HerHandlingMethod = Convert.ToString("");
+            HerHandlingMethod = "";
             CreateTime = DateTime.Now;
         }
 

@@ -18,7 +18,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_RecordMenstrual()
         {
-            MenarcheAgeValue = Convert.ToString("");
+            MenarcheAgeValue = "";
         }
 
         /// <summary>

@@ -15,27 +15,27 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_RecordStatus()
         {
-            RecordTextId = Convert.ToString("");
-            ExperienceShareId = Convert.ToString("");
-            ExperiencePersonId = Convert.ToString("");
-            RecordMenstrualId = Convert.ToString("");
-            RecordFertilityId = Convert.ToString("");
-            ChineseId = Convert.ToString("");
-            Chinese_SkillId = Convert.ToString("");
-            WesternId = Convert.ToString("");
-            ShearGroupCase = Convert.ToString("");
-            ChoiceGroupCase = Convert.ToString("");
+            RecordTextId = "";
+            ExperienceShareId = "";
+            ExperiencePersonId = "";
+            RecordMenstrualId = "";
+            RecordFertilityId = "";
+            ChineseId = "";
+            Chinese_SkillId = "";
+            WesternId = "";
+            ShearGroupCase = "";
+            ChoiceGroupCase = "";
             // Rows are flagged as deleted rather than removed, so any query that lists cases has
             // to filter on IsDelete.
             IsDelete = false;
             IsOpenNegative = false;
             // CustomTime is free text, kept apart from CreateTime, and nothing here fixes its
             // format.
-            CustomTime = Convert.ToString("");
+            CustomTime = "";
             // SerialNumber is not set here and starts as null. InferRoute starts at 0, which is
             // neither of its documented values 1 and 2.
             CreateTime = DateTime.Now;
-            MedicineId = Convert.ToString("");
+            MedicineId = "";
         }
 
         /// <summary>

@@ -14,15 +14,15 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_RecordText()
         {
-            ChiefComplaint = Convert.ToString("");
-            NowIllHistory = Convert.ToString("");
-            PreviousHistory = Convert.ToString("");
-            AllergicHistory = Convert.ToString("");
-            HealthCheckup = Convert.ToString("");
-            AuxiliaryExamination = Convert.ToString("");
-            ChineseChiefComplaint = Convert.ToString("");
-            ClinicalExamination = Convert.ToString("");
-            Diagnosis = Convert.ToString("");
+            ChiefComplaint = "";
+            NowIllHistory = "";
+            PreviousHistory = "";
+            AllergicHistory = "";
+            HealthCheckup = "";
+            AuxiliaryExamination = "";
+            ChineseChiefComplaint = "";
+            ClinicalExamination = "";
+            Diagnosis = "";
             // Only creation is stamped here; ModifyTime and CurdUser keep their defaults until the
             // caller sets them.
             CreateTime = DateTime.Now;

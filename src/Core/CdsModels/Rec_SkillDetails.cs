@@ -14,9 +14,9 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_SkillDetails()
         {
-            OnceTime = Convert.ToString("");
-            Frequency = Convert.ToString("");
-            UseageTime = Convert.ToString("");
+            OnceTime = "";
+            Frequency = "";
+            UseageTime = "";
             CreateTime = DateTime.Now;
 		}
 

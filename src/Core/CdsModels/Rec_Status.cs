@@ -16,7 +16,7 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_Status()
         {
-            Name = Convert.ToString("");
+            Name = "";
             CreateTime = DateTime.Now;
 		}
 

@@ -17,8 +17,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Rec_SuggestedChecklist()
         {
-            SuggestCheckStrs = Convert.ToString("");
-            CheckStrs = Convert.ToString("");
+            SuggestCheckStrs = "";
+            CheckStrs = "";
             CreateTime = DateTime.Now;
 		}
 

@@ -17,8 +17,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // New instances start with "" here, while FirstSerialNumber starts as null. A
             // first-visit test should treat null and empty alike.
-            LastSerialNumber = Convert.ToString("");
-            Sort = Convert.ToInt32("0");
+            LastSerialNumber = "";
+            Sort = 0;
             CreateTime = DateTime.Now;
 		}
 

@@ -18,13 +18,13 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Decoction, Usage and Taboo are strings that may hold ids from their lookup tables.
             // Starting them at "" means "not chosen", which is not a valid id.
-            this.Decoction = Convert.ToString("");
-            this.Frequency = Convert.ToString("");
+            this.Decoction = "";
+            this.Frequency = "";
             // TotalQuantity and Frequency are free text; the code shown performs no arithmetic on
             // them.
-            this.TotalQuantity = Convert.ToString("");
-            this.Usage = Convert.ToString("");
-            this.Taboo = Convert.ToString("");
+            this.TotalQuantity = "";
+            this.Usage = "";
+            this.Taboo = "";
             // Local creation time is taken at construction. DoctorId and PatientId default to 0
             // until set.
             this.CreateTime = DateTime.Now;

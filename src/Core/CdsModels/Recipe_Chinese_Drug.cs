@@ -18,8 +18,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Dosage and Usage start as "". Per the field comments, Dosage uses ml for liquids and
             // g for solids, for example "10g".
-            this.Dosage = Convert.ToString("");
-            this.Usage = Convert.ToString("");
+            this.Dosage = "";
+            this.Usage = "";
             // TableName stays null until set. ModifyTime stays DateTime.MinValue.
             this.CreateTime = DateTime.Now;
         }

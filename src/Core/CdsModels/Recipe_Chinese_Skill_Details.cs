@@ -19,11 +19,11 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Amounts and durations start as "", while their unit fields stay null. Code that
             // reads an amount must check both the value and the unit.
-            this.OnceTime = Convert.ToString("");
+            this.OnceTime = "";
             // Frequency counts times per day, with the unit given by FrequencyUnit. For example,
             // Frequency "3" with a daily unit means three uses a day.
-            this.Frequency = Convert.ToString("");
-            this.UseageTime = Convert.ToString("");
+            this.Frequency = "";
+            this.UseageTime = "";
             // The timestamp is local time taken at construction. ModifyTime stays
             // DateTime.MinValue.
             this.CreateTime = DateTime.Now;

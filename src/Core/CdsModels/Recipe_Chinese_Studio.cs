@@ -18,9 +18,9 @@ namespace Zalvirio.CDS.Core.CdsModels
         {
             // Only three text fields are defaulted to "". Decoction and Taboo stay null, and
             // CreateTime is stamped with the system time.
-            this.Frequency = Convert.ToString("");
-            this.TotalQuantity = Convert.ToString("");
-            this.Usage = Convert.ToString("");
+            this.Frequency = "";
+            this.TotalQuantity = "";
+            this.Usage = "";
             this.CreateTime = DateTime.Now;
         }
 

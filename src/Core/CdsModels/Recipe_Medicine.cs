@@ -17,19 +17,19 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Medicine()
         {
             // The text fields start as "". Unlike the cds-wide pattern, CurdUser here is a string.
-            TotalNum = Convert.ToString("");
-            TotalUnit = Convert.ToString("");
-            Specification = Convert.ToString("");
-            Usage = Convert.ToString("");
+            TotalNum = "";
+            TotalUnit = "";
+            Specification = "";
+            Usage = "";
             // Both timestamps start at the same local time, so a fresh row has ModifyTime equal to
             // CreateTime.
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
-            // Convert.ToString("0") is just "0", the system actor in the shared
+            // CurdUser starts as "0", the system actor in the shared
             // 0/negative/positive convention.
-            CurdUser = Convert.ToString("0");
-            // Convert.ToInt32("0") is 0, so an unset GroupId points at no identity row.
-            GroupId = Convert.ToInt32("0");
+            CurdUser = "0";
+            // An unset GroupId is 0 and points at no identity row.
+            GroupId = 0;
         }
 
         /// <summary>

@@ -16,12 +16,12 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Medicine_Group()
         {
             // Both ids evaluate to 0, meaning no doctor or patient until assigned.
-            DoctorId = Convert.ToInt32("0");
-            PatientId = Convert.ToInt32("0");
+            DoctorId = 0;
+            PatientId = 0;
             CreateTime = DateTime.Now;
             // ModifyTime starts equal to CreateTime. CurdUser is the string "0".
             ModifyTime = DateTime.Now;
-            CurdUser = Convert.ToString("0");
+            CurdUser = "0";
         }
 
         /// <summary>

@@ -17,13 +17,13 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Skill()
         {
             // Doctor and patient ids start at 0.
-            DoctorId = Convert.ToInt32("0");
-            PatientId = Convert.ToInt32("0");
+            DoctorId = 0;
+            PatientId = 0;
             // Both times are local and taken together at construction.
             CreatTime = DateTime.Now;
             ModifyTime = DateTime.Now;
             // Here CurdUser is an int 0, unlike the string form in the sibling western tables.
-            CurdUser = Convert.ToInt32("0");
+            CurdUser = 0;
         }
 
         /// <summary>

@@ -17,15 +17,15 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Skill_Ana()
         {
             // SkillGroupId and AnaId start at 0, which references no row until set.
-            SkillGroupId = Convert.ToInt32("0");
-            AnaId = Convert.ToInt32("0");
+            SkillGroupId = 0;
+            AnaId = 0;
             // The name and usage start as "".
-            AnaName = Convert.ToString("");
-            AnaUsage = Convert.ToString("");
+            AnaName = "";
+            AnaUsage = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
             // CurdUser is the string "0".
-            CurdUser = Convert.ToString("0");
+            CurdUser = "0";
         }
 
         /// <summary>

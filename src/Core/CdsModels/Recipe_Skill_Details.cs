@@ -17,13 +17,13 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Skill_Details()
         {
             // SkillId and Sort start at 0. Name starts as "".
-            SkillId = Convert.ToInt32("0");
-            Name = Convert.ToString("");
-            Sort = Convert.ToInt32("0");
+            SkillId = 0;
+            Name = "";
+            Sort = 0;
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
             // CurdUser is "0". TableId is not set and stays 0.
-            CurdUser = Convert.ToString("0");
+            CurdUser = "0";
         }
 
         /// <summary>

@@ -17,28 +17,28 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Skill_Dru()
         {
             // The group and drug ids start at 0.
-            SkillGroupId = Convert.ToInt32("0");
-            DruId = Convert.ToInt32("0");
+            SkillGroupId = 0;
+            DruId = 0;
             // Every text field starts as "", including amounts and units, so a missing value is ""
             // rather than NULL.
-            DruName = Convert.ToString("");
-            Specifications = Convert.ToString("");
-            TotalQuantity = Convert.ToString("");
-            TotalQuantityUnit = Convert.ToString("");
-            Usage = Convert.ToString("");
+            DruName = "";
+            Specifications = "";
+            TotalQuantity = "";
+            TotalQuantityUnit = "";
+            Usage = "";
             // Dosage is paired with DosageUnit and quantity with its own unit. Read each value
             // with its unit, for example Dosage "2" with DosageUnit "mg".
-            Dosage = Convert.ToString("");
-            DosageUnit = Convert.ToString("");
+            Dosage = "";
+            DosageUnit = "";
             // Frequency and days are free text with no arithmetic here. The intended total would
             // be, for example, 3 times a day for 5 days, giving 15 doses.
-            UsageFrequency = Convert.ToString("");
-            UsageDay = Convert.ToString("");
+            UsageFrequency = "";
+            UsageDay = "";
             CreateTime = DateTime.Now;
             // This property is spelled ModifyTIme, and mapping and queries must match that casing.
             ModifyTIme = DateTime.Now;
             // CurdUser is the string "0".
-            CurdUser = Convert.ToString("0");
+            CurdUser = "0";
         }
 
         /// <summary>

@@ -17,19 +17,19 @@ namespace Zalvirio.CDS.Core.CdsModels
         public Recipe_Skill_Fmu()
         {
             // FmuId starts at 0 and the text fields start as "".
-            FmuId = Convert.ToInt32("0");
-            FmuName = Convert.ToString("");
-            TotalNum = Convert.ToString("");
-            TotalUnit = Convert.ToString("");
-            Specification = Convert.ToString("");
-            Usage = Convert.ToString("");
+            FmuId = 0;
+            FmuName = "";
+            TotalNum = "";
+            TotalUnit = "";
+            Specification = "";
+            Usage = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
             // CurdUser starts as "" here rather than "0", so this table cannot tell an unset actor
             // apart from a blank one.
-            CurdUser = Convert.ToString("");
+            CurdUser = "";
             // SkillGroupId is 0 until the line is attached to a group.
-            SkillGroupId = Convert.ToInt32("0");
+            SkillGroupId = 0;
         }
 
         /// <summary>

@@ -17,17 +17,17 @@ namespace Zalvirio.CDS.Core.CdsModels
 		public Recipe_Skill_HerDetails()
 		{
 
-			this.HerGroupId = Convert.ToInt32("0");
-			this.HerId = Convert.ToInt32("0");
-			this.HerName = Convert.ToString("");
-			this.HerDosage = Convert.ToString("");
-			this.HerUsage = Convert.ToString("");
+			this.HerGroupId = 0;
+			this.HerId = 0;
+			this.HerName = "";
+			this.HerDosage = "";
+			this.HerUsage = "";
 			// Both times come from the application's local clock, not the database's
 			// CURRENT_TIMESTAMP, so they carry server-local time.
 			this.CreateTime = DateTime.Now;
 			this.ModifyTime = DateTime.Now;
 			// CurdUser is a string, so the "0" default is stored as text.
-			this.CurdUser = Convert.ToString("0");
+			this.CurdUser = "0";
 
 		}
 

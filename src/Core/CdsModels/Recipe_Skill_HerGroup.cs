@@ -17,17 +17,17 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Recipe_Skill_HerGroup()
         {
-            SkillGroupId = Convert.ToInt32("0");
-            TotalQuantity = Convert.ToString("");
-            Decoction = Convert.ToString("");
-            Frequency = Convert.ToString("");
-            Usage = Convert.ToString("");
-            Taboo = Convert.ToString("");
+            SkillGroupId = 0;
+            TotalQuantity = "";
+            Decoction = "";
+            Frequency = "";
+            Usage = "";
+            Taboo = "";
             // Both stamps use the local clock, not UTC. They are read in two separate calls, so
             // they can differ by a few ticks.
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
-            CurdUser = Convert.ToString("");
+            CurdUser = "";
         }
 
         /// <summary>

@@ -16,18 +16,18 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Recipe_Skill_Technique()
         {
-            SkillGroupId = Convert.ToInt32("0");
-            ParentId = Convert.ToInt32("0");
-            ParentName = Convert.ToString("");
-            TopMethodName = Convert.ToString("");
-            OnceTime = Convert.ToString("");
-            Frequency = Convert.ToString("");
-            UseageTime = Convert.ToString("");
+            SkillGroupId = 0;
+            ParentId = 0;
+            ParentName = "";
+            TopMethodName = "";
+            OnceTime = "";
+            Frequency = "";
+            UseageTime = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
             // In this table the modifier id is a string and starts as "0", not empty. Compare it
             // as text, not as an int.
-            CurdUser = Convert.ToString("0");
+            CurdUser = "0";
         }
 
         /// <summary>

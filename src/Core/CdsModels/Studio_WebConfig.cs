@@ -16,16 +16,16 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public Studio_WebConfig()
         {
-            Domain = Convert.ToString("");
-            Principal = Convert.ToString("");
-            Administrator = Convert.ToString("");
+            Domain = "";
+            Principal = "";
+            Administrator = "";
             // RegisterTime counts minutes and starts at -1, not 0. Code using it as a duration
             // must handle the negative start value before adding it to a time.
-            RegisterTime = Convert.ToInt32("-1");
+            RegisterTime = -1;
             CreateTime = DateTime.Now;
             // Starts empty, but its note marks it as required on the platform side, so it needs a
             // value before save.
-            Version = Convert.ToString("");
+            Version = "";
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace Zalvirio.CDS.Core.CdsModels
         /// </summary>
         public User_DoctorUser()
         {
-            Phone = Convert.ToString("");
-            PassWord = Convert.ToString("");
+            Phone = "";
+            PassWord = "";
             // Accounts are flagged as deleted, not removed. Per the note, the bool is stored as 0
             // for live and 1 for deleted.
             IsDelete = false;
