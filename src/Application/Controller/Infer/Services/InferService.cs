@@ -110,14 +110,14 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
             // Scoring reads these full link tables from the cache rather than querying per
             // request.
-            var symtoillList = _db.Queryable<SymToIll>().ToList();
-            _cache.Set("symtoill", symtoillList, _memoryCacheEntryOptions);
+            var symToIllList = _db.Queryable<SymToIll>().ToList();
+            _cache.Set("symtoill", symToIllList, _memoryCacheEntryOptions);
 
-            var symsynILlList = _db.Queryable<SymToSyn>().ToList();
-            _cache.Set("symtosyn", symsynILlList, _memoryCacheEntryOptions);
+            var symToSynList = _db.Queryable<SymToSyn>().ToList();
+            _cache.Set("symtosyn", symToSynList, _memoryCacheEntryOptions);
 
-            var symcfLList = _db.Queryable<Table_Classification>().ToList();
-            _cache.Set("table_Classification", symcfLList, _memoryCacheEntryOptions);
+            var classificationList = _db.Queryable<Table_Classification>().ToList();
+            _cache.Set("table_Classification", classificationList, _memoryCacheEntryOptions);
         }
 
         private static void CheckTableName(string tableName)
@@ -226,11 +226,11 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
                 // Disease symptoms are ordered by Percentage / OrValue, highest first. This is the
                 // same weight each row contributes to the score.
-                var sql = _db.Queryable<Sym, SymToIll>((s, t) => s.Id == t.SymId).Where((s, t) => t.IllId == tableId)
+                var symList = _db.Queryable<Sym, SymToIll>((s, t) => s.Id == t.SymId).Where((s, t) => t.IllId == tableId)
                     .OrderBy((s, t) => t.Percentage / t.OrValue, OrderByType.Desc)
                     .Select((s, t) => new Com_RecordGridSym() { Id = s.Id, Name = s.CName, SymType = s.SymType, TableName = "sym" }).ToList();
 
-                foreach (var item in sql)
+                foreach (var item in symList)
                 {
                     item.AutoType = 2;
                     item.IsEvidenced = ExitsEvidenced(item.TableName, item.Id);
@@ -261,10 +261,10 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     throw new ArgumentException("证候不存在！参数异常！", nameof(tableId));
                 }
 
-                var sql = _db.Queryable<Sym, SymToSyn>((s, t) => s.Id == t.SymId).Where((s, t) => t.SynId == tableId)
+                var symList = _db.Queryable<Sym, SymToSyn>((s, t) => s.Id == t.SymId).Where((s, t) => t.SynId == tableId)
                     .Select((s, t) => new Com_RecordGridSym() { Id = s.Id, Name = s.CName, SymType = s.SymType, TableName = "sym" }).ToList();
 
-                foreach (var item in sql)
+                foreach (var item in symList)
                 {
                     item.AutoType = 2;
                     item.IsEvidenced = ExitsEvidenced(item.TableName, item.Id);
@@ -341,24 +341,22 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 inferResult.TWType = illObj.TWType;
 
                 var symIllList = result.Where(t => t.IllId == illId).ToList();
-                var XSymToIlls = symIllList.GroupBy(t => t.Y);
+                var yGroups = symIllList.GroupBy(t => t.Y);
                 double experientialvalues = 0;
-                foreach (var item1 in XSymToIlls)
+                foreach (var yGroup in yGroups)
                 {
-                    var ySymToIlls = symIllList.Where(t => t.Y == item1.Key).ToList();
+                    var ySymToIlls = symIllList.Where(t => t.Y == yGroup.Key).ToList();
                     var yOrValue = 0;
-                    foreach (var item2 in ySymToIlls)
+                    foreach (var symToIll in ySymToIlls)
                     {
                         yOrValue++;
                         // Within one Y group, only the first OrValue rows (counted in query order)
                         // add to the score. Each counted row adds Percentage / OrValue. For
                         // example, three rows with OrValue 2 and Percentage 40 give 20 + 20, and
                         // the third row is skipped, so the group adds 40.
-                        if (yOrValue <= item2.OrValue)
+                        if (yOrValue <= symToIll.OrValue)
                         {
-                            var percentage = item2.Percentage;
-                            var orValue = item2.OrValue;
-                            experientialvalues += percentage * (1.0 / orValue);
+                            experientialvalues += symToIll.Percentage * (1.0 / symToIll.OrValue);
                         }
                     }
                 }
@@ -371,7 +369,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
                 // Rounds halves away from zero before converting to int, so 10.5 becomes 11 and
                 // 10.49 becomes 10. The cap above keeps the value within 0..99.
-                inferResult.Percentage = int.Parse(Math.Round(experientialvalues, MidpointRounding.AwayFromZero).ToString());
+                inferResult.Percentage = (int)Math.Round(experientialvalues, MidpointRounding.AwayFromZero);
                 inferResult.Count = symIllList.Count;
 
                 // Results below OutPreLmt (default 10) are dropped before the department filter
@@ -440,20 +438,18 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 var symSynList = result.Where(t => t.SynId == synId).ToList();
                 // Uses the same Y-group scoring as diseases. Syndromes have no department, so
                 // FilterDep is never applied to them.
-                var XSymToIlls = symSynList.GroupBy(t => t.Y);
+                var yGroups = symSynList.GroupBy(t => t.Y);
                 double experientialvalues = 0;
-                foreach (var item1 in XSymToIlls)
+                foreach (var yGroup in yGroups)
                 {
-                    var ySymToIlls = symSynList.Where(t => t.Y == item1.Key).ToList();
+                    var ySymToSyns = symSynList.Where(t => t.Y == yGroup.Key).ToList();
                     var yOrValue = 0;
-                    foreach (var item2 in ySymToIlls)
+                    foreach (var symToSyn in ySymToSyns)
                     {
                         yOrValue++;
-                        if (yOrValue <= item2.OrValue)
+                        if (yOrValue <= symToSyn.OrValue)
                         {
-                            var percentage = item2.Percentage;
-                            var orValue = item2.OrValue;
-                            experientialvalues += percentage * (1.0 / orValue);
+                            experientialvalues += symToSyn.Percentage * (1.0 / symToSyn.OrValue);
                         }
                     }
                 }
@@ -462,7 +458,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     experientialvalues = 99;
                 }
 
-                inferResult.Percentage = int.Parse(Math.Round(experientialvalues, MidpointRounding.AwayFromZero).ToString());
+                inferResult.Percentage = (int)Math.Round(experientialvalues, MidpointRounding.AwayFromZero);
                 inferResult.Count = symSynList.Count;
 
                 // Uses the same threshold and single-symptom rule as AnalyzePro_IllLst, applied to
@@ -677,8 +673,8 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
             var symShieldIll = _db.Queryable<Shield_table>().Where(t => analyzeProModels.SymIdList.Contains(t.appear_key) && t.appear_tab.ToLower() == "sym").ToList();
             if (symShieldIll.Count > 0)
             {
-                var shielIllId = symShieldIll.Where(t => t.Shield_tab.ToLower() == "ill").Select(t => t.Shield_key).ToList();
-                var removeList = illInferResult.OriginalResult.Where(t => shielIllId.Contains(t.Id)).ToList();
+                var shieldIllId = symShieldIll.Where(t => t.Shield_tab.ToLower() == "ill").Select(t => t.Shield_key).ToList();
+                var removeList = illInferResult.OriginalResult.Where(t => shieldIllId.Contains(t.Id)).ToList();
                 illInferResult.OriginalResult.RemoveAll(t => removeList.Contains(t));
 
                 var shieldSynId = symShieldIll.Where(t => t.Shield_tab.ToLower() == "syn").Select(t => t.Shield_key).ToList();
@@ -720,7 +716,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     SymType = t.SymType
                 }).ToList();
 
-            var symList = _db.Queryable<Sym>().Where(t => analyzeProModels.NoSymIdList.Contains(t.Id))
+            var noSymList = _db.Queryable<Sym>().Where(t => analyzeProModels.NoSymIdList.Contains(t.Id))
                 .Select(t => new Com_RecordGridSym()
                 {
                     Id = t.Id,
@@ -804,7 +800,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 reObj.NoCheckSymList.AddRange(noChecksymList);
                 reObj.DangerResult = dangerList;
                 reObj.ConflictIllList = conflictIllList;
-                reObj.NoSymList.AddRange(symList);
+                reObj.NoSymList.AddRange(noSymList);
 
                 // The method does no awaiting of its own work. Task.FromResult only wraps the
                 // finished response.
@@ -1009,12 +1005,12 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                          }).ToList();
                 }
 
-                List<Base_RecordGrid> Recordlist = new List<Base_RecordGrid>();
-                Recordlist.AddRange(wopList);
-                Recordlist.AddRange(topList);
+                List<Base_RecordGrid> recordList = new List<Base_RecordGrid>();
+                recordList.AddRange(wopList);
+                recordList.AddRange(topList);
                 // Wop results come before top results, so on duplicates the comparer keeps the wop
                 // entry.
-                returnList = Recordlist.Distinct(new TotalResultComparer()).ToList();
+                returnList = recordList.Distinct(new TotalResultComparer()).ToList();
             }
             else
             {
@@ -1077,13 +1073,13 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     // negatives.
                     illList.ForEach(t => { t.IsPostive = true; });
 
-                    var shiledIllList = _db.Queryable<Shield_Ill>().Select(t => new
+                    var shieldIllList = _db.Queryable<Shield_Ill>().Select(t => new
                     {
                         CVOCABLE = t.CVOCABLE,
                     }).ToList();
 
                     // Each shielded name removes only the first result with that exact name.
-                    foreach (var item in shiledIllList)
+                    foreach (var item in shieldIllList)
                     {
                         if (illList.Any(t => t.Name == item.CVOCABLE))
                         {
@@ -1139,7 +1135,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                         // the row exists but is null.
                         var her = herTable.Where(t => t.Id == item.Id).First();
                         if (her != null)
-                            item.Dose = Convert.ToDouble(her.DefaultDosage.ToString());
+                            item.Dose = her.DefaultDosage;
                         else
                         {
                             item.Dose = 0;
@@ -1232,7 +1228,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
             // First returns null when the source row does not exist, and then reading CName below
             // fails.
-            dynamic serviceName = _db.Queryable<object>("s").AS(sourceTableName).Where(conList).Select("s.CName").First();
+            dynamic sourceName = _db.Queryable<object>("s").AS(sourceTableName).Where(conList).Select("s.CName").First();
 
             var returnList = new List<GetRelationResponse>();
 
@@ -1241,23 +1237,23 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 GetRelationResponse returnObj = new GetRelationResponse();
                 returnObj.SourceTableName = sourceTableName;
                 returnObj.SourceTableId = sourceTableId;
-                returnObj.SourceName = serviceName.CName;
+                returnObj.SourceName = sourceName.CName;
                 returnObj.TargetTableName = item;
 
-                var TargetTableIdList = relList
+                var targetTableIdList = relList
                     .Where(t => t.FrormTblName.ToLower() == item.ToLower())
                     .OrderBy(t => t.Sort)
                     .Select(t => t.FrormTblId).ToList();
 
-                var LocalList = new List<IConditionalModel>();
-                LocalList.Add(new ConditionalCollections()//添加第二个条件
+                var idConList = new List<IConditionalModel>();
+                idConList.Add(new ConditionalCollections()//添加第二个条件
                 {
                     ConditionalList = new List<KeyValuePair<WhereType, SqlSugar.ConditionalModel>>()
                         {
-                            new KeyValuePair<WhereType, ConditionalModel>( WhereType.And, new ConditionalModel(){  FieldName = "t.Id", ConditionalType = ConditionalType.In, FieldValue =string.Join(",",TargetTableIdList) })
+                            new KeyValuePair<WhereType, ConditionalModel>( WhereType.And, new ConditionalModel(){  FieldName = "t.Id", ConditionalType = ConditionalType.In, FieldValue =string.Join(",",targetTableIdList) })
                         }
                 });
-                var table = _db.Queryable<object>("t").AS(item).Where(LocalList).Select("t.Id,t.CName as Name").ToList();
+                var table = _db.Queryable<object>("t").AS(item).Where(idConList).Select("t.Id,t.CName as Name").ToList();
 
                 var dataList = new List<Base_RecordGrid>();
                 if (item.ToLower() == "fit")
@@ -1288,21 +1284,21 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 else if (item.ToLower() == "foo")
                 {
                     var fooList = table.Adapt<List<Com_RecordGridFoo>>();
-                    foreach (var fitItem in fooList)
+                    foreach (var fooItem in fooList)
                     {
-                        fitItem.FooType = 1;
-                        fitItem.TableName = item.ToLower();
+                        fooItem.FooType = 1;
+                        fooItem.TableName = item.ToLower();
 
                         if (sourceTableName.ToLower() == "hel")
                         {
                             // Food linked from a hel record whose name contains 禁忌 is marked
                             // FooType 2.
-                            var ifForbid = _db.Ado.GetString($"select cname from hel where id={sourceTableId}").Contains("禁忌");
-                            if (ifForbid) fitItem.FooType = 2;
+                            var isForbid = _db.Ado.GetString($"select cname from hel where id={sourceTableId}").Contains("禁忌");
+                            if (isForbid) fooItem.FooType = 2;
                         }
 
-                        fitItem.IsEvidenced = ExitsEvidenced(fitItem.TableName, fitItem.Id);
-                        dataList.Add(fitItem);
+                        fooItem.IsEvidenced = ExitsEvidenced(fooItem.TableName, fooItem.Id);
+                        dataList.Add(fooItem);
                     }
                 }
                 else if (item.ToLower() == "her")
@@ -1313,7 +1309,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     {
                         var her = herTable.Where(t => t.Id == herItem.Id).First();
                         if (her != null)
-                            herItem.Dose = Convert.ToDouble(her.DefaultDosage.ToString());
+                            herItem.Dose = her.DefaultDosage;
                         else
                         {
                             herItem.Dose = 0;
@@ -1321,7 +1317,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
                         herItem.SourceTableName = sourceTableName;
                         herItem.SourceTableId = sourceTableId;
-                        herItem.SourceName = serviceName.CName;
+                        herItem.SourceName = sourceName.CName;
                         herItem.TargetTableName = item;
                         herItem.HandlingMethod = "";
                         herItem.IsEvidenced = ExitsEvidenced(herItem.TableName, herItem.Id);
@@ -1332,16 +1328,16 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 else if (item.ToLower() == "dru")
                 {
                     var druList = table.Adapt<List<Com_RecordGridDru>>();
-                    foreach (var dnItem in druList)
+                    foreach (var druItem in druList)
                     {
-                        dnItem.SourceTableName = sourceTableName;
-                        dnItem.SourceTableId = sourceTableId;
-                        dnItem.SourceName = serviceName.CName;
-                        dnItem.TargetTableName = item;
-                        dnItem.TableName = item.ToLower();
-                        dnItem.IsEvidenced = ExitsEvidenced(dnItem.TableName, dnItem.Id);
-                        dnItem.IsExternal = isExternal;
-                        dataList.Add(dnItem);
+                        druItem.SourceTableName = sourceTableName;
+                        druItem.SourceTableId = sourceTableId;
+                        druItem.SourceName = sourceName.CName;
+                        druItem.TargetTableName = item;
+                        druItem.TableName = item.ToLower();
+                        druItem.IsEvidenced = ExitsEvidenced(druItem.TableName, druItem.Id);
+                        druItem.IsExternal = isExternal;
+                        dataList.Add(druItem);
                     }
                 }
                 else if (item.ToLower() == "fmu")
@@ -1351,7 +1347,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     {
                         fmuItem.SourceTableName = sourceTableName;
                         fmuItem.SourceTableId = sourceTableId;
-                        fmuItem.SourceName = serviceName.CName;
+                        fmuItem.SourceName = sourceName.CName;
                         fmuItem.TargetTableName = item;
                         fmuItem.TableName = item.ToLower();
                         fmuItem.IsEvidenced = ExitsEvidenced(fmuItem.TableName, fmuItem.Id);
@@ -1366,7 +1362,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                     {
                         anaItem.SourceTableName = sourceTableName;
                         anaItem.SourceTableId = sourceTableId;
-                        anaItem.SourceName = serviceName.CName;
+                        anaItem.SourceName = sourceName.CName;
                         anaItem.TargetTableName = item;
                         anaItem.TableName = item.ToLower();
                         anaItem.IsEvidenced = ExitsEvidenced(anaItem.TableName, anaItem.Id);
@@ -1386,9 +1382,9 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
                 var reData = new List<Base_RecordGrid>();
                 // Rebuilds the list in relation Sort order. Because this walks the id list, a
                 // repeated relation repeats the item, and an id with no row makes First throw.
-                foreach (var tableItem in TargetTableIdList)
+                foreach (var targetTableId in targetTableIdList)
                 {
-                    reData.Add(dataList.Where(t => t.Id == tableItem).First());
+                    reData.Add(dataList.Where(t => t.Id == targetTableId).First());
                 }
                 dataList = reData;
                 returnObj.InferRelList.AddRange(dataList);
