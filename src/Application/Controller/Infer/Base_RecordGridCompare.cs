@@ -8,7 +8,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer
     /// Treats two records as equal when Id and Name both match, read by reflection on the runtime
     /// type.
     /// </summary>
-    internal class IBase_RecordGridCompare : IEqualityComparer<Base_RecordGrid>
+    internal class Base_RecordGridCompare : IEqualityComparer<Base_RecordGrid>
     {
         public bool Equals(Base_RecordGrid x, Base_RecordGrid y)
         {
