@@ -15,21 +15,21 @@ namespace Zalvirio.CDS.Application.Controller.Infer
             if (ReferenceEquals(x, y)) return true;
             if (x is null || y is null) return false;
             // Throws if the runtime type has no Id property or its value is null.
-            var x1 = x.GetType().GetProperty("Id").GetValue(x).ToString();
-            var x2 = y.GetType().GetProperty("Id").GetValue(y).ToString();
-            var y1 = x.GetType().GetProperty("Name").GetValue(x)?.ToString();
-            var y2 = y.GetType().GetProperty("Name").GetValue(y)?.ToString();
-            return x1 == x2 && y1 == y2;
+            var xId = x.GetType().GetProperty("Id").GetValue(x).ToString();
+            var yId = y.GetType().GetProperty("Id").GetValue(y).ToString();
+            var xName = x.GetType().GetProperty("Name").GetValue(x)?.ToString();
+            var yName = y.GetType().GetProperty("Name").GetValue(y)?.ToString();
+            return xId == yId && xName == yName;
         }
 
         public int GetHashCode([DisallowNull] Base_RecordGrid obj)
         {
-            var x1 = obj.GetType().GetProperty("Id").GetValue(obj).ToString();
-            var y1 = obj.GetType().GetProperty("Name").GetValue(obj)?.ToString();
-            var hashX1 = x1.GetHashCode();
-            var hashY1 = y1 == null ? 0 : y1.GetHashCode();
+            var id = obj.GetType().GetProperty("Id").GetValue(obj).ToString();
+            var name = obj.GetType().GetProperty("Name").GetValue(obj)?.ToString();
+            var hashId = id.GetHashCode();
+            var hashName = name == null ? 0 : name.GetHashCode();
             // XOR of the two hashes keeps equal records equal.
-            return hashX1 ^ hashY1;
+            return hashId ^ hashName;
         }
     }
 }
