@@ -16,7 +16,7 @@ namespace Zalvirio.CDS.Application.Controller.Infer
         /// <summary>
         /// Range is inclusive, so 1 is accepted.
         /// </summary>
-        [Range(1, 2147483647, ErrorMessage = "{0} 只能是大于1的整数！")]
+        [Range(1, int.MaxValue, ErrorMessage = "{0} 只能是大于1的整数！")]
         public int TableId { get; set; }
     }
 }
