@@ -13,8 +13,8 @@ public class AgeUnitValidationAttribute : ValidationAttribute
 
     public override string FormatErrorMessage(string name)
     {
-        return string.Format($"{name} 值部分必须在1~200"
-                             + $"，单位只能为 {string.Join(",", _ageUnit)}！");
+        return $"{name} 值部分必须在1~200"
+               + $"，单位只能为 {string.Join(",", _ageUnit)}！";
     }
 
     public override bool IsValid(object value)

@@ -18,7 +18,7 @@ namespace Zalvirio.CDS.Application.GlobalHelper.ValidationHelper
         }
         public override string FormatErrorMessage(string name)
         {
-            return  string.Format($"{name} 必须为纯数字且值在{_start}-{_end}之间！");            
+            return $"{name} 必须为纯数字且值在{_start}-{_end}之间！";
         }
 
         public override bool IsValid(object value)

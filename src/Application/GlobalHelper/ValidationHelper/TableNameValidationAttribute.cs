@@ -36,14 +36,14 @@ namespace Zalvirio.CDS.Application.GlobalHelper.ValidationHelper
             // ToString.
             if (value.GetType() == typeof(List<string>))
             {
-                List<string> m = ((List<string>)value);
-                var x = false;
+                List<string> tableNames = (List<string>)value;
+                var isValid = false;
                 // One unknown name fails the whole list.
-                foreach (var item in m)
+                foreach (var item in tableNames)
                 {
                     if (_tableNameList.Any(t => t.ToLower() == item.ToLower()))
                     {
-                        x = true;
+                        isValid = true;
                     }
                     else
                     {
@@ -52,7 +52,7 @@ namespace Zalvirio.CDS.Application.GlobalHelper.ValidationHelper
                 }
 
                 // An empty list returns false, since no item set the flag.
-                return x;
+                return isValid;
             }
 
             if (_tableNameList.Any(t => t.ToLower() == value.ToString().ToLower()))
@@ -65,7 +65,7 @@ namespace Zalvirio.CDS.Application.GlobalHelper.ValidationHelper
 
         public override string FormatErrorMessage(string name)
         {
-            return string.Format($"{name} 必须为{_tableNameList.Count}张基础表中的{string.Join(",", _tableNameList.ToArray())}");
+            return $"{name} 必须为{_tableNameList.Count}张基础表中的{string.Join(",", _tableNameList.ToArray())}";
         }
     }
 }
