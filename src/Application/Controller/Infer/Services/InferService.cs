@@ -180,16 +180,16 @@ namespace Zalvirio.CDS.Application.Controller.Infer.Services
 
         private async Task<List<GetTreeModelsResponse>> AllTreeGetChildren(List<TreeRelation> treeRelationList, List<dynamic> nameList, string tableName, int parentId, int level, int currentLevel = 0)
         {
-            List<TreeRelation> parentIdList = treeRelationList.Where(t => t.TblName == tableName && t.ParentId == parentId).OrderBy(t => t.Sort).ToList();
+            List<TreeRelation> childList = treeRelationList.Where(t => t.TblName == tableName && t.ParentId == parentId).OrderBy(t => t.Sort).ToList();
 
             var returnList = new List<GetTreeModelsResponse>();
-            if (parentIdList.Count > 0)
+            if (childList.Count > 0)
             {
                 // currentLevel rises once per call that has children. Children are fetched only
                 // while it is below level, so level 1 returns just the first layer.
                 currentLevel++;
             }
-            foreach (var item in parentIdList)
+            foreach (var item in childList)
             {
 
                 GetTreeModelsResponse getTreeModels = new GetTreeModelsResponse();
